@@ -1,0 +1,19 @@
+using System_Coord.Properties;
+namespace System_Coord.Properties
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        public Settings()
+        {
+        }
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        public static Settings Default
+        {
+            get
+            {
+                return defaultInstance;
+            }
+        }
+    }
+}
