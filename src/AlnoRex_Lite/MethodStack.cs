@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using netDxf;
 using netDxf.Entities;
 
-namespace AlnoRex_Lite
+namespace a
 {
     internal partial class MethodStack : Form
     {
@@ -22,7 +22,7 @@ namespace AlnoRex_Lite
         /// xmlFileName. Each entity kind gets its own loop because each one stores its coordinates
         /// differently.
         /// </summary>
-        private bool AddCoordinates(string fileName, string xmlFileName,
+        private bool aef(string fileName, string xmlFileName,
             NetworkDesigner designerFrom, NetworkDesigner designerChange,
             DockingPaneScope systemFrom, DockingPaneScope systemChange,
             bool changeSystem)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-namespace AlnoRex_Lite_V4
+namespace a
 {
     internal partial class MethodStack : Form
     {

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Timers;
 using System.Runtime.InteropServices;
 
-namespace Author
+namespace a
 {
     class BookmarkScope
     {

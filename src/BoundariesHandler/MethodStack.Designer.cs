@@ -1,4 +1,4 @@
-namespace BoundariesHandler
+namespace a
 {
     partial class MethodStack
     {

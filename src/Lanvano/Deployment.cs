@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// dataInitialized is never assigned here, so it stays null. Like the other sealed classes in
     /// this file, the type only holds that one null static field.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every class in this file has one static readonly self-typed field with no initializer. Reads
     /// of dataInitialized therefore always yield null.

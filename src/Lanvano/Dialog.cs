@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// This class has no static constructor and the field has no initializer, so dataInitialized
     /// always reads as null. The same holds for every class in this file, so callers must not

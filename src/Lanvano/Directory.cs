@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Both the internal and the protected internal fields in this file are never assigned, so each
     /// dataInitialized is null. Since the classes are sealed and not partial, no other declaration

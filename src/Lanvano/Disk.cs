@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Each class in this file exposes only a null static field named dataInitialized. A readonly
     /// static can only be set in a static constructor or initializer, and neither exists here.

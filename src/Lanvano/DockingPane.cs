@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Each DockingPane class holds a single static readonly field that is never initialized, so
     /// the field is null for the life of the process.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// In each class in this file, the static readonly field of the class's own type has no
     /// initializer and stays null.

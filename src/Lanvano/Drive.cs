@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Lanvano.Drive and the other types in this file hold only a null static readonly field, and
     /// being sealed they cannot be extended to add state.

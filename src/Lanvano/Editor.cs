@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every editor class in this file declares one self-typed static readonly field, and that
     /// field is null because nothing assigns it.

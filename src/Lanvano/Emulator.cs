@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The Emulator classes each keep a static readonly field with no initializer, so the value
     /// read is always null.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The classes in this file expose a null static field. The one exception is FileSite, a struct
     /// that holds values.

@@ -6,6 +6,9 @@ namespace Lanvano {
     internal sealed class Form {
         protected internal static readonly Form dataInitialized;
     }
+}
+
+namespace a {
 
     internal sealed class FormContext {
         protected internal static readonly FormContext dataInitialized;

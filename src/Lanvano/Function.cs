@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Each class in this file has one static readonly field that is never given a value, so it
     /// stays null.

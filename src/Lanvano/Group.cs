@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The Group classes each declare a static readonly field of their own type with no
     /// initializer. Reading dataInitialized gives null.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Within Lanvano, Icon shadows System.Drawing.Icon. Drawing code here must qualify the library
     /// type to use it.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Within Lanvano, Image shadows System.Drawing.Image. Each class in this file holds only a
     /// null static field.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every line class here has an unassigned static readonly field, which therefore reads as
     /// null.

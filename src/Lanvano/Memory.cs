@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The memory classes in this file each hold a null static readonly field and no instance
     /// state.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The menu classes each hold a static readonly field that has no initializer and stays null.
     /// </summary>

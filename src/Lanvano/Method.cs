@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// This file holds null-only static classes plus MethodManager, a struct of three doubles.
     /// </summary>

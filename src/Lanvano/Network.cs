@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every network class declares a single static readonly field of its own type, left unassigned
     /// and therefore null.

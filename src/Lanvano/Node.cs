@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// This struct wraps one 32-bit int, so a default instance holds 0. Its range is -2147483648 to
     /// 2147483647, and unchecked overflow wraps around.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The options classes each keep a null static readonly field of their own type.
     /// </summary>

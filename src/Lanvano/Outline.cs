@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every outline class in this file has one static readonly field that is never assigned, so it
     /// is null.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The package classes each declare an unassigned static readonly field, which reads as null.
     /// </summary>

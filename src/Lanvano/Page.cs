@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The page classes each hold only a static readonly field with no initializer, so its value is
     /// null.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// Every pane class here declares a self-typed static readonly field that stays null because
     /// nothing assigns it.

@@ -1,4 +1,4 @@
-namespace Lanvano {
+namespace a {
     /// <summary>
     /// The partition classes each hold one static readonly field that is never initialized and
     /// reads as null.

@@ -34,7 +34,7 @@ namespace LanvanoApp
             if (args.Name == text)
             {
                 Stream stream = assembly.GetManifestResourceStream(text);
-                byte[] array = ResourceDecoder.Decode(stream);
+                byte[] array = a.DeploymentEditor.BatchBuildPackage(0, stream);
                 return Assembly.Load(array);
             }
             return null;

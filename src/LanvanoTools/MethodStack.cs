@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 
-namespace LanvanoTools
+namespace a
 {
 	internal partial class MethodStack : System.Windows.Forms.Form
 	{
@@ -80,7 +80,7 @@ namespace LanvanoTools
 		}
 		
 		// Преобразовать точки всех фрагментов контура
-		internal static void DxFReviewerClient(BuilderStream zone, bool includeLandmark, NetworkDesigner coords, NetworkDesigner points, DockingPaneScope kilometrs, DockingPaneScope boundaryCondition)
+		internal static void BatchBuildPackage(BuilderStream zone, bool includeLandmark, NetworkDesigner coords, NetworkDesigner points, DockingPaneScope kilometrs, DockingPaneScope boundaryCondition)
 		{
             // Points are replaced in place in each fragment, so the zone is changed for every
             // later user of these objects.
@@ -115,7 +115,7 @@ namespace LanvanoTools
 		}
 		
 		// Записать координаты точек в файл
-		private void MoveEntities(List<BuilderStream> zone, string filePath)
+		private void aeg(List<BuilderStream> zone, string filePath)
 		{
 			// The file is opened with the append flag and the encoding given here; whether an
 			// existing listing is replaced depends on that flag.
@@ -370,7 +370,7 @@ namespace LanvanoTools
         }
 
         // Выгрузить контуры в DXF
-        internal void DxFReviewerClients(List<BuilderStream> zone, string fileSave)
+        internal void aeh(List<BuilderStream> zone, string fileSave)
 		{
 			DxfDocument drawing = NetworkType.BatchBuildPackage();
 
@@ -503,7 +503,7 @@ namespace LanvanoTools
                 		netDxf.Entities.MText MTextWords = NodeType.BatchBuildPackage(names, new netDxf.Vector3(poi2.filterHeader, poi2.dataInitialized, TemplateStack.acj(21984)), TemplateStack.acj(21992), TemplateStack.acj(22000));
                 		LineType.BatchBuildPackage(MTextWords, (netDxf.Entities.MTextAttachmentPoint)TemplateStack.BatchBuildPackage(22008));
                 		ToolbarAttribute.BatchBuildPackage(MTextWords, oneColor);
-                		Form.BatchBuildPackage(MTextWords, boundaryLayer);
+                		Lanvano.Form.BatchBuildPackage(MTextWords, boundaryLayer);
                 		bool poToolbarAttribute = ClientStack.BatchBuildPackage(drawing, MTextWords);
                 	}
 
@@ -550,7 +550,7 @@ namespace LanvanoTools
             // The closed flag is set only after all vertices are added, and applies to the whole
             // contour.
             OptionsSettings.BatchBuildPackage(dxPolylineCoords, TemplateStack.BatchBuildPackage(22024) != 0);
-			Form.BatchBuildPackage(dxPolylineCoords, beginLayer);
+			Lanvano.Form.BatchBuildPackage(dxPolylineCoords, beginLayer);
             ToolbarAttribute.BatchBuildPackage(dxPolylineCoords, oneColor);
 
 			bool poToolbarAttribute2 = ClientStack.BatchBuildPackage(drawing, dxPolylineCoords);

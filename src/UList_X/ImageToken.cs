@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 
-namespace UList_X
+namespace a
 {
     /// <summary>
     /// Coordinate-system window. Zone lists, saved custom systems and regions are kept in field

@@ -8,7 +8,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-namespace _lanvano
+namespace a
 {
     /// <summary>
     /// Main window: holds two parallel lists of tracks, one per coordinate set. Track i of

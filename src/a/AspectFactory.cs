@@ -1164,7 +1164,7 @@ namespace a
             this.Controls.Add(this.labelZone);
             this.Controls.Add(this.m);
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            this.Icon = (Icon)resources.GetObject(ServerFactory.BatchBuildPackage(5001));
+            this.Icon = (System.Drawing.Icon)resources.GetObject(ServerFactory.BatchBuildPackage(5001));
             this.KeyPreview = true;
             this.Name = ServerFactory.BatchBuildPackage(5022);
             this.ShowInTaskbar = false;

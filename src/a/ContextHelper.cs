@@ -30,7 +30,7 @@ oo = l;
 /// </summary>
 public ContextHelper()
 {
-dataInitialized = TemplateStack.ReadDouble(17416);
+dataInitialized = TemplateStack.acj(17416);
 ol = ServerFactory.BatchBuildPackage(23323);
 oo = TemplateStack.BatchBuildPackage(17424);
 FindAssistant();
@@ -340,7 +340,7 @@ valueBits[TemplateStack.BatchBuildPackage(17348)] = TemplateStack.BatchBuildPack
 // setting it here does not trigger a preview.
 StreamHelper.BatchBuildPackage(pb, new decimal(valueBits));
 TreeNodeEditor.BatchBuildPackage(pb, DetachSelection);
-ResourceSettings.BatchBuildPackage(this, new System.Drawing.SizeF(TemplateStack.ReadSingle(17356), TemplateStack.ReadSingle(17360)));
+ResourceSettings.BatchBuildPackage(this, new System.Drawing.SizeF(TemplateStack.aci(17356), TemplateStack.aci(17360)));
 ActivatorScope.BatchBuildPackage(this, (AutoScaleMode)TemplateStack.BatchBuildPackage(17364));
 DirectoryLayout.BatchBuildPackage(this, new System.Drawing.Size(TemplateStack.BatchBuildPackage(17368), TemplateStack.BatchBuildPackage(17372)));
 ServerSet.BatchBuildPackage(ActionAttribute.BatchBuildPackage(this), pb);
@@ -389,6 +389,6 @@ private System.Windows.Forms.NumericUpDown pb;
 internal string ol = ServerFactory.BatchBuildPackage(23323);
 internal int oo = TemplateStack.BatchBuildPackage(17412);
 
-private double dataInitialized = TemplateStack.ReadDouble(17404);
+private double dataInitialized = TemplateStack.acj(17404);
 }
 }

@@ -214,7 +214,7 @@ namespace a
             }
             // The completion callback runs only after every page has been fetched; a cancelled run
             // returns earlier without it.
-            Aspect.FindAssistant(this, new Action(FormatForm));
+            Aspect.FindAssistant(this, new Action(() => FormatForm(null, EventArgs.Empty)));
             return state.dataInitialized;
         }
 

@@ -1,6 +1,5 @@
 namespace a;
 
-using ns12;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
@@ -12,7 +11,6 @@ using System.Xml;
 
 internal partial class MethodStack : Form
 {
-	private static XmlFile qy;
 
 	/// <summary>
 	/// Converts an already loaded shot list `d` and writes it to the output path `g`. The output

@@ -1,7 +1,5 @@
 namespace a
 {
-    using ga;
-    using k7.a;
     using System;
     using System.Collections;
     using System.Collections.Generic;

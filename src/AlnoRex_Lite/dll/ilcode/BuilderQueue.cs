@@ -7,7 +7,7 @@ using System.Windows.Forms.VisualStyles;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 
-namespace AlnoRex_Lite.dll.ilcode
+namespace a
 {
     internal class BuilderQueue
     {
