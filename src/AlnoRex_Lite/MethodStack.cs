@@ -515,5 +515,29 @@ namespace a
                 .Distinct().ToList();
             return matches;
         }
+
+        // Selectors of the two extractors above: each match stands for its whole text.
+        private static string BatchBuildPackage(Match d)
+        {
+            return d.Value;
+        }
+
+        private static string FindAssistant(Match d)
+        {
+            return d.Value;
+        }
+
+        private static string DetachTemplate(Match d)
+        {
+            return d.Value;
+        }
+
+        /// <summary>
+        /// The entries that the second pattern leaves empty once the first match is stripped.
+        /// </summary>
+        private static bool aeq(string d)
+        {
+            return string.IsNullOrWhiteSpace(d);
+        }
     }
 }

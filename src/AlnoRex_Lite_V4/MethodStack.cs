@@ -422,7 +422,7 @@ namespace a
             List<string> lst = ControlLayout.BatchBuildPackage();
             // This copies all items first for the same reason as above: they are removed from the
             // list inside the loop.
-            foreach (string strD in FunctionConverter.BatchBuildPackage(TreeNodeService.BatchBuildPackage(uj)))
+            foreach (string strD in TreeNodeService.BatchBuildPackage(uj))
             {
                 lst.Add(strD);
             }
@@ -594,7 +594,7 @@ namespace a
         private void ReduceAddin(object sender, EventArgs e)
         {
             List<string> lst = ControlLayout.BatchBuildPackage();
-            foreach (string strD in FunctionConverter.BatchBuildPackage(TreeNodeService.BatchBuildPackage(su)))
+            foreach (string strD in TreeNodeService.BatchBuildPackage(su))
             {
                 lst.Add(strD);
             }

@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml;
+
 namespace a {
     /// <summary>
     /// The classes in this file expose a null static field. The one exception is FileSite, a struct
@@ -5,18 +10,22 @@ namespace a {
     /// </summary>
     internal sealed class FileCollection {
         internal static readonly FileCollection dataInitialized;
+        internal static ComboBox BatchBuildPackage() => new ComboBox();
     }
 
     internal sealed class FileDesigner {
         internal static readonly FileDesigner dataInitialized;
+        internal static void BatchBuildPackage(Form form) => form.Close();
     }
 
     internal sealed class FileEventArgs {
         protected internal static readonly FileEventArgs dataInitialized;
+        internal static void BatchBuildPackage(System.Timers.Timer timer, bool value) => timer.AutoReset = value;
     }
 
     internal sealed class FileFactory {
         protected internal static readonly FileFactory dataInitialized;
+        internal static List<netDxf.Entities.PolylineVertex>.Enumerator BatchBuildPackage(List<netDxf.Entities.PolylineVertex> list) => list.GetEnumerator();
     }
 
     /// <summary>
@@ -26,26 +35,32 @@ namespace a {
     /// </summary>
     internal sealed class FileInfo {
         protected internal static readonly FileInfo dataInitialized;
+        internal static string[] BatchBuildPackage(List<string> list) => list.ToArray();
     }
 
     internal sealed class FileList {
         protected internal static readonly FileList dataInitialized;
+        internal static void BatchBuildPackage(Dictionary<string, string> dictionary, string key, string value) => dictionary.Add(key, value);
     }
 
     internal sealed class FileLoader {
         protected internal static readonly FileLoader dataInitialized;
+        internal static int BatchBuildPackage(ListBox.ObjectCollection items) => items.Count;
     }
 
     internal sealed class FileScope {
         protected internal static readonly FileScope dataInitialized;
+        internal static void BatchBuildPackage(List<netDxf.Entities.LwPolylineVertex> list, netDxf.Entities.LwPolylineVertex item) => list.Add(item);
     }
 
     internal sealed class FileSerializer {
         protected internal static readonly FileSerializer dataInitialized;
+        internal static string BatchBuildPackage(XmlNode node) => node.InnerText;
     }
 
     internal sealed class FileSettings {
         internal static readonly FileSettings dataInitialized;
+        internal static string BatchBuildPackage(Environment.SpecialFolder folder) => Environment.GetFolderPath(folder);
     }
 
     /// <summary>
@@ -69,9 +84,11 @@ namespace a {
 
     internal sealed class FileStream {
         protected internal static readonly FileStream dataInitialized;
+        internal static System.Net.NetworkInformation.IPStatus BatchBuildPackage(System.Net.NetworkInformation.PingReply reply) => reply.Status;
     }
 
     internal sealed class FileTable {
         protected internal static readonly FileTable dataInitialized;
+        internal static netDxf.Entities.MText BatchBuildPackage(IEnumerator<netDxf.Entities.MText> enumerator) => enumerator.Current;
     }
 }

@@ -2,15 +2,15 @@ using System;
 using System.IO;
 using System.Reflection;
 
-namespace LanvanoApp
+namespace a
 {
-    internal class AssemblyManager
+    internal class EditorCollection
     {
-        public AssemblyManager()
+        public EditorCollection()
         {
         }
 
-        internal static void delegateFields()
+        internal static void adb()
         {
         }
 
@@ -18,13 +18,16 @@ namespace LanvanoApp
         /// Handlers are registered before Assembly.Load so that loading the packed library by its
         /// resource name can be served by OnAssemblyResolve from this assembly's resources.
         /// </summary>
-        static AssemblyManager()
+        static EditorCollection()
         {
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnEmbeddedAssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
             Assembly assembly = Assembly.GetExecutingAssembly();
             string text = GetResourceName(assembly);
-            embeddedAssembly = Assembly.Load(text);
+            // The library is packed only when the build embeds it (netDxf here is an ordinary
+            // reference), so without the resource nothing is loaded and Main goes on.
+            if (assembly.GetManifestResourceInfo(text) != null)
+                embeddedAssembly = Assembly.Load(text);
         }
 
         private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)

@@ -326,6 +326,27 @@ namespace a
 			return landSort;
 		}
 
+		// Cached sort keys of ClearColumns: blocks by name, parents by number, children by their
+		// own number.
+		private static Func<BuilderStream, string> we;
+		private static Func<ControlSerializer, double> wf;
+		private static Func<BuilderStream, double> wg;
+
+		private static string BatchBuildPackage(BuilderStream block)
+		{
+			return block.zv;
+		}
+
+		private static double BatchBuildPackage(ControlSerializer land)
+		{
+			return land.aaj;
+		}
+
+		private static double aer(BuilderStream block)
+		{
+			return block.aad;
+		}
+
         private static double DxFReviewerConnection(string value, bool integer)
         {
             string[] cellArray = ContextFactory.BatchBuildPackage(value, CommandList.BatchBuildPackage(ServerFactory.BatchBuildPackage(7297)), (StringSplitOptions)TemplateStack.BatchBuildPackage(21912));

@@ -1028,9 +1028,9 @@ namespace a
                 ConfigDictionary.FindAssistant(reportName, AspectStream.BatchBuildPackage(ref zone), ServerFactory.BatchBuildPackage(10906), ProjectStream.BatchBuildPackage(parameterTextBox), ProjectStream.BatchBuildPackage(meanSecondTextBox), ProjectStream.BatchBuildPackage(meanFirstTextBox), ServerFactory.BatchBuildPackage(10880), "", "");
             }
             ImageToken resultForm = new ImageToken();
-            DirectoryResolver.BatchBuildPackage(resultForm.ev, TemplateStack.BatchBuildPackage(11640));
-            DirectoryDesigner.BatchBuildPackage(resultForm.ep, VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(resultForm.ep)) - TemplateStack.BatchBuildPackage(11644));
-            DialogScope.BatchBuildPackage(resultForm.ef, TemplateStack.BatchBuildPackage(11648) != 0);
+            DirectoryResolver.BatchBuildPackage(resultForm.tabControl, TemplateStack.BatchBuildPackage(11640));
+            DirectoryDesigner.BatchBuildPackage(resultForm.savedComboBox, VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(resultForm.savedComboBox)) - TemplateStack.BatchBuildPackage(11644));
+            DialogScope.BatchBuildPackage(resultForm.customPanel, TemplateStack.BatchBuildPackage(11648) != 0);
             ConnectionSettings.BatchBuildPackage(resultForm, this);
             MethodToken.dm = TemplateStack.BatchBuildPackage(11652) != 0;
         }

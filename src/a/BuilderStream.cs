@@ -73,7 +73,7 @@ namespace a
 			{
 				deploymentEventArgs.filterHeader = this.filterHeader;
 			}
-			deploymentEventArgs.xt = this.zx;
+			deploymentEventArgs.Attributes = this.zx;
 			// The output list is created only for a non-null source, so a null child list stays
 			// null in the result.
 			if (this.container != null)
@@ -95,14 +95,14 @@ namespace a
 			}
 			if (this.aac != null)
 			{
-				deploymentEventArgs.xw = AddinScope.BatchBuildPackage();
+				deploymentEventArgs.Children = AddinScope.BatchBuildPackage();
 				List<BuilderStream>.Enumerator enumerator = NetworkInvoker.BatchBuildPackage(this.aac);
 				try
 				{
 					while (MemoryDesigner.BatchBuildPackage(ref enumerator))
 					{
 						BuilderStream builderStream = AddinTable.BatchBuildPackage(ref enumerator);
-						ImageContext.BatchBuildPackage(deploymentEventArgs.xw, builderStream.BatchBuildPackage());
+						ImageContext.BatchBuildPackage(deploymentEventArgs.Children, builderStream.BatchBuildPackage());
 					}
 				}
 				finally
@@ -112,14 +112,14 @@ namespace a
 			}
 			if (this.aab != null)
 			{
-				deploymentEventArgs.xv = AddinScope.BatchBuildPackage();
+				deploymentEventArgs.Parts = AddinScope.BatchBuildPackage();
 				List<BuilderStream>.Enumerator enumerator = NetworkInvoker.BatchBuildPackage(this.aab);
 				try
 				{
 					while (MemoryDesigner.BatchBuildPackage(ref enumerator))
 					{
 						BuilderStream builderStream = AddinTable.BatchBuildPackage(ref enumerator);
-						ImageContext.BatchBuildPackage(deploymentEventArgs.xv, builderStream.BatchBuildPackage());
+						ImageContext.BatchBuildPackage(deploymentEventArgs.Parts, builderStream.BatchBuildPackage());
 					}
 				}
 				finally
@@ -127,8 +127,8 @@ namespace a
 					enumerator.Dispose();
 				}
 			}
-			deploymentEventArgs.xy = this.aaf;
-			deploymentEventArgs.xx = this.aae;
+			deploymentEventArgs.NoSave = this.aaf;
+			deploymentEventArgs.AutoDuplicate = this.aae;
 			// Contours are appended to xu, which must already be non-null on a fresh
 			// DeploymentEventArgs.
 			List<DatabaseLayout>.Enumerator layoutEnumerator = DomainManager.BatchBuildPackage(this.zy);
@@ -137,14 +137,14 @@ namespace a
 				while (PaneResolver.BatchBuildPackage(ref layoutEnumerator))
 				{
 					DatabaseLayout databaseLayout = AssemblyService.BatchBuildPackage(ref layoutEnumerator);
-					DirectoryFactory.BatchBuildPackage(deploymentEventArgs.xu, databaseLayout.BatchBuildPackage());
+					DirectoryFactory.BatchBuildPackage(deploymentEventArgs.Contours, databaseLayout.BatchBuildPackage());
 				}
 			}
 			finally
 			{
 				layoutEnumerator.Dispose();
 			}
-			deploymentEventArgs.xs = this.zv;
+			deploymentEventArgs.Name = this.zv;
 			return deploymentEventArgs;
 		}
 	}

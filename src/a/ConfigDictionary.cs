@@ -255,7 +255,7 @@ namespace a
         internal static NetworkDesigner acz(XmlNode partialView)
         {
             var rowPathName = partialView;
-            BookmarkList vfontScaleY = null;
+            BookmarkList? vfontScaleY = null;
             var g5 = GroupInvoker.BatchBuildPackage(rowPathName, ServerFactory.BatchBuildPackage(8916));
             if (StubInvoker.BatchBuildPackage(MenuAttribute.BatchBuildPackage(DialogSerializer.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(g5), ServerFactory.BatchBuildPackage(8937))),
                     ServerFactory.BatchBuildPackage(217), ""), ""))
@@ -571,9 +571,9 @@ namespace a
             // This flag records whether any stored parameter differs from the edited one. It only
             // decides whether the node for attribute 9300 is added further down.
             var g14 = (byte)TemplateStack.BatchBuildPackage(4172) != 0;
-            var partialView = PaneAttribute.BatchBuildPackage(parentSection.dataInitialized, ActionType.BatchBuildPackage(parentSection.ep));
+            var partialView = PaneAttribute.BatchBuildPackage(parentSection.dataInitialized, ActionType.BatchBuildPackage(parentSection.savedComboBox));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(89)),
-                ProjectStream.BatchBuildPackage(parentSection.ew));
+                ProjectStream.BatchBuildPackage(parentSection.descriptionTextBox));
             // Change detection runs only when the entry already has the 9274 attribute. Entries
             // without it skip straight to the writes.
             var xno11 = (byte)TemplateStack.BatchBuildPackage(4176) != 0;
@@ -587,33 +587,33 @@ namespace a
             // When fa is 0, shift values are converted through OptionsList before they are stored.
             // Otherwise the text is parsed directly as a number. The right shift below follows the
             // same rule.
-            if (ActionType.BatchBuildPackage(parentSection.fa) == 0)
+            if (ActionType.BatchBuildPackage(parentSection.angleFormatComboBox) == 0)
             {
                 
                 top = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(4200) != 0,
-                    ProjectStream.BatchBuildPackage(parentSection.eb));
+                    ProjectStream.BatchBuildPackage(parentSection.angleTextBox1));
             }
             else
             {
                 
-                top = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.eb));
+                top = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.angleTextBox1));
             }
-            if (ActionType.BatchBuildPackage(parentSection.fa) == 0)
+            if (ActionType.BatchBuildPackage(parentSection.angleFormatComboBox) == 0)
             {
                 
                 right = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(4204) != 0,
-                    ProjectStream.BatchBuildPackage(parentSection.ed));
+                    ProjectStream.BatchBuildPackage(parentSection.angleTextBox2));
             }
             else
             {
                 
-                right = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.ed));
+                right = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.angleTextBox2));
             }
             int criteria8;
             if (xno11)
             {
                 var agc4 = DialogSerializer.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9236)));
-                criteria8 = ActionType.BatchBuildPackage(parentSection.eq);
+                criteria8 = ActionType.BatchBuildPackage(parentSection.ellipsoidComboBox);
                 if (StubInvoker.BatchBuildPackage(agc4, AspectStream.BatchBuildPackage(ref criteria8)))
                 {
                     g14 = (byte)TemplateStack.BatchBuildPackage(4208) != 0;
@@ -632,7 +632,7 @@ namespace a
                     g14 = (byte)TemplateStack.BatchBuildPackage(4232) != 0;
                 }
                 if (BitmapAttribute.aff(DialogSerializer.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig),
-                        ServerFactory.BatchBuildPackage(9039)))) != BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.ec)))
+                        ServerFactory.BatchBuildPackage(9039)))) != BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.valueTextBox1)))
                 {
                     g14 = (byte)TemplateStack.BatchBuildPackage(4236) != 0;
                 }
@@ -642,7 +642,7 @@ namespace a
                     g14 = (byte)TemplateStack.BatchBuildPackage(4240) != 0;
                 }
                 if (BitmapAttribute.aff(DialogSerializer.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig),
-                        ServerFactory.BatchBuildPackage(9005)))) != BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.ee)))
+                        ServerFactory.BatchBuildPackage(9005)))) != BitmapAttribute.aff(ProjectStream.BatchBuildPackage(parentSection.valueTextBox3)))
                 {
                     g14 = (byte)TemplateStack.BatchBuildPackage(4244) != 0;
                 }
@@ -662,16 +662,16 @@ namespace a
             // These writes always happen, whether or not anything changed. This means saving the
             // same values again still rewrites the entry.
             var compVertical21 = AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9236));
-            criteria8 = ActionType.BatchBuildPackage(parentSection.eq);
+            criteria8 = ActionType.BatchBuildPackage(parentSection.ellipsoidComboBox);
             QueueInvoker.BatchBuildPackage(compVertical21, AspectStream.BatchBuildPackage(ref criteria8));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig), ServerFactory.BatchBuildPackage(8979)), CommandEventArgs.BatchBuildPackage(ref top));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig), ServerFactory.BatchBuildPackage(8951)), CommandEventArgs.BatchBuildPackage(ref right));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig), ServerFactory.BatchBuildPackage(9039)),
-                ProjectStream.BatchBuildPackage(parentSection.ec));
+                ProjectStream.BatchBuildPackage(parentSection.valueTextBox1));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig), ServerFactory.BatchBuildPackage(9079)),
                 ProjectStream.BatchBuildPackage(parentSection.variableLength));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(thumbConfig), ServerFactory.BatchBuildPackage(9005)),
-                ProjectStream.BatchBuildPackage(parentSection.ee));
+                ProjectStream.BatchBuildPackage(parentSection.valueTextBox3));
         }
 
         /// <summary>
@@ -680,9 +680,9 @@ namespace a
         /// </summary>
         internal static void FindAssistant(ImageToken parentSection)
         {
-            var partialView = PaneAttribute.BatchBuildPackage(parentSection.filterHeader, ActionType.BatchBuildPackage(parentSection.es));
+            var partialView = PaneAttribute.BatchBuildPackage(parentSection.filterHeader, ActionType.BatchBuildPackage(parentSection.zoneComboBox));
             var compVertical15 = AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9236));
-            var thickness2 = ActionType.BatchBuildPackage(parentSection.fc);
+            var thickness2 = ActionType.BatchBuildPackage(parentSection.zoneEllipsoidComboBox);
             QueueInvoker.BatchBuildPackage(compVertical15, AspectStream.BatchBuildPackage(ref thickness2));
         }
     }

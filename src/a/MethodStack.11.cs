@@ -66,7 +66,7 @@ namespace a
             }
             // The whole run is refused up front if any listed file is invalid, so no file is
             // processed from a partly valid selection.
-            List<string> invalidFiles = this.BatchBuildPackage(this.qo);
+            List<string> invalidFiles = BatchBuildPackage(this.qo);
             if (ActivatorStack.BatchBuildPackage(invalidFiles) > TemplateStack.BatchBuildPackage(23204))
             {
                 DialogResult invalidResult = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33105));
@@ -416,6 +416,49 @@ namespace a
                 return;
             }
             ControlSettings.BatchBuildPackage(this.sx);
+        }
+        /// <summary>
+        /// Start or stop of the download tab (uq), the counterpart of FormatPartition. A click while
+        /// tz runs asks it to stop. Otherwise, after the same registration check, the numbers (vg),
+        /// the output path without extension (folder va + name vf) and the extension of the chosen
+        /// format (ui) go into qo, rh and rd; the controls that the completion handler re-enables
+        /// are locked, except the button, the progress bar and the two labels the job writes; and
+        /// tz starts.
+        /// </summary>
+        private void DisposeMethod(object sender, EventArgs e)
+        {
+            if (this.tz.IsBusy)
+            {
+                this.tz.CancelAsync();
+                return;
+            }
+            if (!BitmapAttribute.DetachTemplate())
+            {
+                BitmapAttribute.afc();
+                if (!BitmapAttribute.DetachTemplate())
+                {
+                    return;
+                }
+            }
+            BitmapAttribute.aey();
+            this.qo = this.vg.Text;
+            this.rh = this.va.Text + this.vf.Text;
+            this.rd = System.IO.Path.GetExtension(this.ui.Text);
+            foreach (Control control in this.ua.Controls)
+            {
+                if (control != this.uq && control != this.up && control != this.un && control != this.vs)
+                {
+                    control.Enabled = false;
+                }
+            }
+            this.tl.Enabled = false;
+            this.tm.Enabled = false;
+            this.tn.Enabled = false;
+            this.sp.Enabled = false;
+            this.so.Enabled = false;
+            this.uq.Text = "Стоп";
+            this.up.Visible = true;
+            this.tz.RunWorkerAsync();
         }
         /// <summary>
         /// Background DoWork handler for the conversion run. It first finds the type of the first

@@ -23,6 +23,10 @@ namespace a
             /// of the three names are read but kept in no list.
             /// </summary>
             internal List<BuilderStream> container = new List<BuilderStream>();
+            /// <summary>
+            /// The two numbers of the size attribute: wl divides every coordinate, wm is kept.
+            /// </summary>
+            internal int wl, wm;
 
             /// <summary>
             /// Parses the drawing in text, sorts its shapes into the three lists and computes each

@@ -680,5 +680,25 @@ namespace a
             }
             return result;
         }
+
+        /// <summary>
+        /// Byte download (the exported map image), beside the GET helper above and with the same
+        /// proxy rule. Returns null when the worker is already cancelled.
+        /// </summary>
+        internal static byte[] BatchBuildPackage(string url, ref BackgroundWorker worker)
+        {
+            if (worker != null && worker.CancellationPending)
+            {
+                return null;
+            }
+            using (WebClient client = new WebClient())
+            {
+                if (rf != "" || nameEnabled != 0)
+                {
+                    client.Proxy = new WebProxy(rf, nameEnabled);
+                }
+                return client.DownloadData(url);
+            }
+        }
     }
 }

@@ -193,7 +193,7 @@ namespace a
             {
                 Dictionary<string, int> dictionary = null;
                 NetworkDesigner team = null;
-                DockingPaneScope paneScope = null;
+                DockingPaneScope paneScope = default;
                 int communityId = TemplateStack.BatchBuildPackage(0x587c);
                 XmlFile file = null;
                 List<XmlNode> list = null;

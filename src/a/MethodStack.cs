@@ -293,6 +293,14 @@ namespace a {
             this.BatchBuildPackage();
         }
         /// <summary>
+        /// Filter of the add-folder search: the files whose extension the converter reads (GPX,
+        /// KML, text and DXF), in any letter case.
+        /// </summary>
+        private static bool aep(string path) {
+            string extension = System.IO.Path.GetExtension(path).ToLowerInvariant();
+            return extension == ".gpx" || extension == ".kml" || extension == ".txt" || extension == ".dxf";
+        }
+        /// <summary>
         /// Builds one text line from the function, designer, scope and file. A missing designer
         /// yields an empty string. Scope and file are dereferenced with no null check, so callers
         /// must supply both whenever designer is set.

@@ -93,6 +93,19 @@ namespace a
         Label systemTitleLabel;
         internal ComboBox jh;
         /// <summary>
+        /// Builds the controls, starts the seven saved combo indexes at -1 (never saved: the value
+        /// that OnVisibleChanged skips) and attaches the search worker's handlers, which
+        /// InitializeComponent does not attach.
+        /// </summary>
+        public PackageSerializer()
+        {
+            InitializeComponent();
+            gw = new int[] { -1, -1, -1, -1, -1, -1, -1 };
+            searchWorker.DoWork += new DoWorkEventHandler(OnSearchDoWork);
+            searchWorker.ProgressChanged += new ProgressChangedEventHandler(OnSearchProgress);
+            searchWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnSearchCompleted);
+        }
+        /// <summary>
         /// Returns one display name per node, taken from a fixed attribute, in list order. Handlers
         /// rely on combo index i matching node i in the source list.
         /// </summary>

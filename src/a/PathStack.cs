@@ -22,7 +22,7 @@ namespace a
             // coordinate-system entry of the owner window or the values typed into it. The second
             // test below can override the first for the owner's current mode.
             bool useEnteredParameters = (byte)TemplateStack.BatchBuildPackage(5712) != 0;
-            if (ActivitySerializer.BatchBuildPackage(owner.ev) == TemplateStack.BatchBuildPackage(5716))
+            if (ActivitySerializer.BatchBuildPackage(owner.tabControl) == TemplateStack.BatchBuildPackage(5716))
             {
                 useEnteredParameters = (byte)TemplateStack.BatchBuildPackage(5720) != 0;
             }
@@ -30,7 +30,7 @@ namespace a
             {
                 // In the stored-system branch, every parameter is read from the entry's parameter
                 // block. No sentinel check is made here, unlike the entered branch.
-                NetworkDesigner systemEntry = ConfigDictionary.acz(PaneAttribute.BatchBuildPackage(owner.filterHeader, ActionType.BatchBuildPackage(owner.es)));
+                NetworkDesigner systemEntry = ConfigDictionary.acz(PaneAttribute.BatchBuildPackage(owner.filterHeader, ActionType.BatchBuildPackage(owner.zoneComboBox)));
                 BookmarkList systemParameters = (BookmarkList)systemEntry.ds;
                 originLatitude = systemParameters.dataInitialized;
                 // Origin angles go through DetachTemplate in both branches before they are stored.
@@ -46,14 +46,14 @@ namespace a
             }
             else
             {
-                originLatitude = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(5724) != 0, ProjectStream.BatchBuildPackage(owner.eb));
+                originLatitude = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(5724) != 0, ProjectStream.BatchBuildPackage(owner.angleTextBox1));
                 // If latitude parsing returns the TemplateStack.acj marker, Load stops here.
                 // isUpdating is then left as set above, and the grid fields are not filled.
                 if (originLatitude == TemplateStack.acj(5728))
                 {
                     return;
                 }
-                originLongitude = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(5736) != 0, ProjectStream.BatchBuildPackage(owner.ed));
+                originLongitude = OptionsList.BatchBuildPackage(TemplateStack.BatchBuildPackage(5736) != 0, ProjectStream.BatchBuildPackage(owner.angleTextBox2));
                 if (originLongitude == TemplateStack.acj(5740))
                 {
                     return;
@@ -65,11 +65,11 @@ namespace a
                 // In the entered branch the coordinate system is looked up from other owner fields
                 // than in the stored branch. The offsets and scale are parsed from the owner's
                 // text boxes.
-                NetworkDesigner systemEntry = ConfigDictionary.acz(PaneAttribute.BatchBuildPackage(owner.dataInitialized, ActionType.BatchBuildPackage(owner.ep)));
+                NetworkDesigner systemEntry = ConfigDictionary.acz(PaneAttribute.BatchBuildPackage(owner.dataInitialized, ActionType.BatchBuildPackage(owner.savedComboBox)));
                 coordinateSystem = ConfigFactory.BatchBuildPackage(systemEntry.dr);
-                offsetX = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(owner.ec));
+                offsetX = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(owner.valueTextBox1));
                 offsetY = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(owner.variableLength));
-                scale = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(owner.ee));
+                scale = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(owner.valueTextBox3));
             }
             // The starting point is read from fixed resource strings, not from the dialog's own
             // boxes. Those same strings are also placed in latitudeTextBox and longitudeTextBox

@@ -147,12 +147,12 @@ namespace a
         {
             XmlNode document = OptionsLoader.BatchBuildPackage(MethodToken.dataInitialized);
             XmlNode root = NetworkEventArgs.BatchBuildPackage(document, ServerFactory.BatchBuildPackage(9605));
-            XmlNode entry = AddinInvoker.BatchBuildPackage(RegistrySet.BatchBuildPackage(root), ActionType.BatchBuildPackage(plugin.xe));
-            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(72)), ProjectStream.BatchBuildPackage(plugin.wv));
-            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(12158)), ProjectStream.BatchBuildPackage(plugin.wy));
-            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(12193)), ProjectStream.BatchBuildPackage(plugin.xb));
-            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9437)), ProjectStream.BatchBuildPackage(plugin.wx));
-            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9382)), ProjectStream.BatchBuildPackage(plugin.ww));
+            XmlNode entry = AddinInvoker.BatchBuildPackage(RegistrySet.BatchBuildPackage(root), ActionType.BatchBuildPackage(plugin.comboBox1));
+            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(72)), ProjectStream.BatchBuildPackage(plugin.maxterninal));
+            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(12158)), ProjectStream.BatchBuildPackage(plugin.maxXCord));
+            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(12193)), ProjectStream.BatchBuildPackage(plugin.ycenter));
+            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9437)), ProjectStream.BatchBuildPackage(plugin.pkCoordinates));
+            StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9382)), ProjectStream.BatchBuildPackage(plugin.minterminal));
         }
     }
 }

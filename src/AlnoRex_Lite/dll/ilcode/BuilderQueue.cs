@@ -16,6 +16,31 @@ namespace a
         internal const int container = 7;
         internal const int optionsHeader = 1000;
 
+        /// <summary>
+        /// The canonical form of a cadastral number, NN:NN:NNNNNNN:N: the district and area parts
+        /// padded with zeros to two digits, the quarter to seven, and the leading zeros dropped
+        /// from the parcel number and any further part. "77:1:1001:023" and the service's id form
+        /// "77:1:1001:23" both give "77:01:0001001:23"; a quarter keeps its three parts. Text with
+        /// fewer than three parts is not a number and comes back trimmed but otherwise unchanged.
+        /// </summary>
+        internal static string aew(string d)
+        {
+            string[] parts = d.Trim().Split(':');
+            if (parts.Length < 3)
+            {
+                return d.Trim();
+            }
+            parts[0] = parts[0].Trim().PadLeft(2, '0');
+            parts[1] = parts[1].Trim().PadLeft(2, '0');
+            parts[2] = parts[2].Trim().PadLeft(7, '0');
+            for (int i = 3; i < parts.Length; i++)
+            {
+                string number = parts[i].Trim().TrimStart('0');
+                parts[i] = number == "" ? "0" : number;
+            }
+            return string.Join(":", parts);
+        }
+
         internal static List<string> BatchBuildPackage(string d)
         {
             List<string> g = HideMenuItem(d);
