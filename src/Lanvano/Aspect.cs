@@ -21,7 +21,7 @@ namespace a {
 
     internal sealed class AspectOptions {
         internal static readonly AspectOptions dataInitialized;
-        internal static string BatchBuildPackage(System.IO.FileInfo file) => file.DirectoryName;
+        internal static string BatchBuildPackage(Uri uri) => uri.LocalPath;
     }
 
     internal sealed class AspectProvider {

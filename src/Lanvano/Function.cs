@@ -63,7 +63,7 @@ namespace a {
 
     internal sealed class FunctionScope {
         protected internal static readonly FunctionScope dataInitialized;
-        internal static void BatchBuildPackage(Control control, MouseEventHandler handler) => control.MouseDown += handler;
+        internal static void BatchBuildPackage(Control control, MouseEventHandler handler) => control.MouseMove += handler;
     }
 
     internal sealed class FunctionService {

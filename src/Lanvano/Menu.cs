@@ -9,7 +9,7 @@ namespace a {
     /// </summary>
     internal sealed class MenuAttribute {
         protected internal static readonly MenuAttribute dataInitialized;
-        internal static string BatchBuildPackage(string input, string pattern, string replacement) => Regex.Replace(input, pattern, replacement);
+        internal static string BatchBuildPackage(string input, string oldValue, string newValue) => input.Replace(oldValue, newValue);
     }
 
     internal sealed class MenuCollection {

@@ -10,7 +10,7 @@ using System.Xml;
 namespace a {
     internal sealed class TreeNode {
         internal static readonly TreeNode dataInitialized;
-        internal static int BatchBuildPackage(ListBox.ObjectCollection items) => items.Count;
+        internal static int BatchBuildPackage(ListBox.SelectedObjectCollection items) => items.Count;
     }
 
     internal sealed class TreeNodeAttribute {

@@ -38,7 +38,7 @@ namespace a
             // The value is passed by ref and the call returns the value that gets written, so the
             // seven attributes below always follow this read-then-write pattern. Keep the
             // attribute name and the gw index together as a pair when editing.
-            int num2 = AspectStream.BatchBuildPackage(ref package.gw[TemplateStack.BatchBuildPackage(0x5808)]);
+            string num2 = AspectStream.BatchBuildPackage(ref package.gw[TemplateStack.BatchBuildPackage(0x5808)]);
             QueueInvoker.BatchBuildPackage(nodeProvider, num2);
             nodeProvider = AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(node), ServerFactory.BatchBuildPackage(0x7b11));
             num2 = AspectStream.BatchBuildPackage(ref package.gw[TemplateStack.BatchBuildPackage(0x580c)]);
