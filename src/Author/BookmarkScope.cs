@@ -129,7 +129,7 @@ namespace a
                 BatchBuildPackage();
             }
         }
-        private class AddinFactory
+        internal class AddinFactory
         {
             internal System.Windows.Forms.DataGridViewRow row;
             internal DockingPaneSite dataInitialized = new DockingPaneSite();
@@ -139,7 +139,7 @@ namespace a
         /// means prepared on the server, container means downloaded, optionsHeader means loading,
         /// and status is the last number the native side reported.
         /// </summary>
-        private class DockingPaneSite
+        internal class DockingPaneSite
         {
             internal bool dataInitialized;
             internal bool filterHeader;

@@ -16,7 +16,7 @@ namespace a {
 
     internal sealed class ProcessInvoker {
         internal static readonly ProcessInvoker dataInitialized;
-        internal static void BatchBuildPackage(System.Windows.Forms.ProgressBar bar, int value) { bar.Value = value; }
+        internal static void BatchBuildPackage(System.Windows.Forms.ProgressBar bar, int value) { bar.Maximum = value; }
     }
 
     internal sealed class ProcessManager {

@@ -54,7 +54,7 @@ namespace a {
 
     internal sealed class ToolboxSite {
         internal static readonly ToolboxSite dataInitialized;
-        internal static void BatchBuildPackage(FileDialog dialog, string filter) { dialog.Filter = filter; }
+        internal static void BatchBuildPackage(FileDialog dialog, string title) { dialog.Title = title; }
     }
 
     internal sealed class ToolboxTable {
