@@ -21,7 +21,7 @@ namespace a {
 
     internal sealed class ResourceQueue {
         internal static readonly ResourceQueue dataInitialized;
-        internal static int BatchBuildPackage(System.Windows.Forms.ComboBox.ObjectCollection items, object value) => items.IndexOf(value);
+        internal static int BatchBuildPackage(System.Windows.Forms.ComboBox.ObjectCollection items, object value) => items.Add(value);
     }
 
     internal sealed class ResourceSerializer {
