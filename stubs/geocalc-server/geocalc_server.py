@@ -351,9 +351,7 @@ def handle_catalogue(req):
         if found and len(parts) == 3:
             return {KEY_STATUS: STATUS_OK, KEY_DATA: [catalogue_item(e) for e in found]}
         if found:
-            item = catalogue_item(found[0])
-            item[CAT_NUMBER] = ":".join(parts)
-            return {KEY_STATUS: STATUS_OK, KEY_DATA: item}
+            return {KEY_STATUS: STATUS_OK, KEY_DATA: catalogue_item(found[0])}
     else:
         return {KEY_STATUS: STATUS_ERROR, KEY_ERROR: MSG_BAD_NUMBER}
     return {KEY_STATUS: STATUS_ERROR, KEY_ERROR: MSG_NOT_FOUND.format(":".join(parts))}
