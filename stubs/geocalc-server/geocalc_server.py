@@ -21,8 +21,8 @@ l (login) and d (data) are URL-encoded one by one by the program; g is the machi
   /sys    catalogue (PackageSerializer): {g,d:cadastral number} returns the entries for a parcel
           (one dict), a quarter (list of dicts) or a district (list of quarter numbers).
 "Packed" is raw deflate of the UTF-8 XML text, then Base64 (AspectSet in src/a/a.cs).
-Replies are JSON objects: D data, E error text (/users: a dict with the text under "m"),
-S status ("er" error, "expire" paid period over: the program then trims its МСК zone list).
+Replies are JSON objects: D data, e error text (/users: a dict with the text under "m"),
+s status ("er" error, "expire" paid period over: the program then trims its МСК zone list).
 """
 import argparse
 import base64
@@ -37,7 +37,7 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 # Keys, values and element names the program reads or writes (src/Tables/strings.tsv).
 PREFIX = "d="                      # S(10175)
-KEY_DATA, KEY_ERROR, KEY_STATUS = "D", "E", "S"   # S(10180), S(10183), S(10186)
+KEY_DATA, KEY_ERROR, KEY_STATUS = "D", "e", "s"   # S(10180), S(10183), S(10186)
 KEY_MESSAGE = "m"                  # S(10399)
 STATUS_OK, STATUS_ERROR, STATUS_EXPIRED = "ok", "er", "expire"   # -, S(10394), S(10404)
 COUNT_QUERY = "statistics"         # S(10154)
@@ -266,7 +266,7 @@ def handle_sync(req):
         if data is None:
             return {KEY_STATUS: STATUS_OK, KEY_DATA: pack(state_document(account))}
         if data == COUNT_QUERY:
-            # The program shows E, D and S as the counts of systems, datums and ellipsoids.
+            # The program shows e, D and s as the counts of systems, datums and ellipsoids.
             return {KEY_ERROR: len(account.get("systems", [])) + len(account.get("zones", [])),
                     KEY_DATA: len(account.get("datums", [])),
                     KEY_STATUS: len(account.get("ellipsoids", []))}
