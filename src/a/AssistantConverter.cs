@@ -80,7 +80,7 @@ namespace a
             this.uploadButton.Name = "uploadButton";
             this.uploadButton.Size = new Size(150, 40);
             this.uploadButton.TabIndex = 1;
-            this.uploadButton.Text = "Только выгрузить мои данные";
+            this.uploadButton.Text = "Взять данные с сервера";
             this.uploadButton.UseVisualStyleBackColor = true;
             this.uploadButton.Click += new EventHandler(this.OnUploadClick);
             this.mergeButton.Location = new Point(165, 135);
