@@ -4,6 +4,7 @@
 set -uo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/Geocalc.Tests.csproj -nologo -v q -clp:NoSummary || exit 1
+bash stubs/start-services.sh || exit 1
 OUT=tests/bin/Debug/net48
 xvfb-run -a mono $OUT/runner/xunit.console.exe $OUT/Geocalc.Tests.dll -parallel none | tee $OUT/test-output.txt
 rc=${PIPESTATUS[0]}

@@ -494,11 +494,14 @@ class Store:
         self.fields = {}
         for lid, feats in self.layers.items():
             names = ['OBJECTID', 'CAD_NUM', 'PKK_ID', 'CNKEY', 'OBJ_TYPE']
-            for f in feats:
+            # parcels and buildings share one schema (the program reads the same fields of both)
+            for f in (self.layers[1] + self.layers[5] if lid in (1, 5) else feats):
                 for k in f.attributes:
                     if k not in names:
                         names.append(k)
             self.fields[lid] = names
+            for f in feats:                 # every object carries every field of its layer (null if unset)
+                f.attributes = {k: f.attributes.get(k) for k in names}
 
     def layer(self, lid):
         try:
