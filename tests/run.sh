@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build tests/Geocalc.Tests.csproj -nologo -v q -clp:NoSummary || exit 1
 bash stubs/start-services.sh || exit 1
 OUT=tests/bin/Debug/net48
-xvfb-run -a mono $OUT/runner/xunit.console.exe $OUT/Geocalc.Tests.dll -parallel none | tee $OUT/test-output.txt
+xvfb-run -a mono $OUT/runner/xunit.console.exe $OUT/Geocalc.Tests.dll -parallel none -noshadow | tee $OUT/test-output.txt
 rc=${PIPESTATUS[0]}
 # The runner's own summary, as the plain closing line.
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' $OUT/test-output.txt |
