@@ -20,7 +20,7 @@ namespace Geocalc.Tests
             {
                 if (line.Length == 0 || line.StartsWith("#")) continue;
                 int tab = line.IndexOf('\t');
-                string expected = Regex.Replace(line.Substring(tab + 1), @"\\(.)", m => m.Groups[1].Value == "t" ? "\t" : m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value == "r" ? "\r" : m.Groups[1].Value);
+                string expected = Regex.Replace(line.Substring(tab + 1), @"\\(.)", m => m.Groups[1].Value == "t" ? "\t" : m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value == "r" ? "\r" : m.Groups[1].Value == "\\" ? "\\" : m.Value);
                 Assert.Equal(expected, ServerFactory.BatchBuildPackage(int.Parse(line.Substring(0, tab))));
                 count++;
             }

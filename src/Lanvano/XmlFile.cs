@@ -10,7 +10,7 @@ namespace a {
 
     internal sealed class XmlFileConverter {
         internal static readonly XmlFileConverter dataInitialized;
-        internal static DataGridViewRowCollection BatchBuildPackage(DataGridView grid) => grid.Rows;
+        internal static DataGridViewSelectedRowCollection BatchBuildPackage(DataGridView grid) => grid.SelectedRows;
     }
 
     internal sealed class XmlFileEditor {
@@ -40,7 +40,7 @@ namespace a {
 
     internal sealed class XmlFileStack {
         internal static readonly XmlFileStack dataInitialized;
-        internal static void BatchBuildPackage(DataGridView grid, DataGridViewCellEventHandler handler) { grid.CellContentClick += handler; }
+        internal static void BatchBuildPackage(DataGridView grid, DataGridViewCellEventHandler handler) { grid.CellValueChanged += handler; }
     }
 
     internal sealed class XmlFileToken {
