@@ -55,7 +55,6 @@ import json
 import math
 import re
 import struct
-import sys
 import threading
 import urllib.parse
 import uuid
