@@ -30,6 +30,25 @@ namespace Geocalc.Tests
 
         static string Dump(object o) => o == null ? "null" : string.Join(" ", o.GetType().GetFields(Any).Where(f => !f.IsStatic).Select(f => f.Name + "=" + f.GetValue(o)));
         [Fact]
+        public void ExploreTR()
+        {
+            OnSta(() =>
+            {
+                Assert.True(Behind.Start());
+                var mw = new MethodStack(); mw.GetType().GetMethod("FindAssistant", Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(mw, new object[] { mw, EventArgs.Empty });
+                string file = Path.Combine(TablesTests.Root, "tests", "data", "dl_parcel.xml");
+                var win = new TemplateResolver();
+                win.dataInitialized = new[] { file };
+                win.GetType().GetMethod("TemplateResolver_Load", Any).Invoke(win, new object[] { win, EventArgs.Empty });
+                var grid = (DataGridView)F(win, "gridFiles");
+                foreach (DataGridViewRow r in grid.Rows) L("TR row: " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
+                S(win, "selectedFiles", new List<string> { (string)grid.Rows[0].Cells[1].Value });
+                try { win.GetType().GetMethod("backgroundWorker_DoWork", Any).Invoke(win, new object[] { F(win, "backgroundWorker"), new DoWorkEventArgs(null) }); }
+                catch (Exception e) { L("TR DoWork: " + e.InnerException); }
+                L("TR ay " + ActivitySet.ay.Count + " az " + string.Join(",", ActivitySet.az));
+            });
+        }
+        [Fact]
         public void ExploreConv()
         {
             OnSta(() =>

@@ -190,7 +190,7 @@ namespace a
                 fraction = StubSettings.BatchBuildPackage(fraction, (char)TemplateStack.BatchBuildPackage(29176));
             }
             string prefix = "";
-            prefix = this.GetDirectionPrefix(this.angle, withDirection, latitude);
+            prefix = this.GetDirectionPrefix(this.angle, latitude, withDirection);
             // The fallback layout prints the magnitude, so the sign is given only by the prefix.
             double absolute = VectorToken.BatchBuildPackage(this.angle);
             string format;
