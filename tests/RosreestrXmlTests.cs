@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using a;
@@ -12,94 +11,100 @@ using Xunit;
 
 namespace Geocalc.Tests
 {
+    /// <summary>
+    /// The two windows that read Rosreestr XML and look its parcels up on the public cadastral map
+    /// stand-in. tests/data/dl_parcel.xml is a cadastral plan of parcel 50:21:0110101:101 of the
+    /// stand-in's data, its corners the stand-in's Web Mercator ring converted by PROJ into UTM zone
+    /// 37 (cs2cs EPSG:3857 EPSG:32637). Both windows are opened from the main window, whose Load
+    /// sets the pivot datum (MethodStack.qm) that every recalculation goes through.
+    /// </summary>
     public class RosreestrXmlTests
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-        static void L(string m) => File.AppendAllText("/tmp/tdl/log.txt", m + "\n");
-        private static void OnSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the work did not end (a message box is open?)");
-            if (error != null) throw new Exception(error.ToString(), error);
-        }
-        static object F(object o, string n) => (o is Type t ? t : o.GetType()).GetField(n, Any).GetValue(o is Type ? null : o);
-        static void S(object o, string n, object v) => o.GetType().GetField(n, Any).SetValue(o, v);
+        private const string Number = "50:21:0110101:101";
+        private static string Sample => Path.Combine(TablesTests.Root, "tests", "data", "dl_parcel.xml");
 
-        static string Dump(object o) => o == null ? "null" : string.Join(" ", o.GetType().GetFields(Any).Where(f => !f.IsStatic).Select(f => f.Name + "=" + f.GetValue(o)));
-        [Fact]
-        public void ExploreTR()
+        private static object Field(object o, string name) => o.GetType().GetField(name, Any).GetValue(o);
+        private static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
+        private static void Run(object o, string name, Type args, object sender, object e)
         {
-            OnSta(() =>
-            {
-                Assert.True(Behind.Start());
-                var mw = new MethodStack(); mw.GetType().GetMethod("FindAssistant", Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(mw, new object[] { mw, EventArgs.Empty });
-                string file = Path.Combine(TablesTests.Root, "tests", "data", "dl_parcel.xml");
-                var win = new TemplateResolver();
-                win.dataInitialized = new[] { file };
-                win.GetType().GetMethod("TemplateResolver_Load", Any).Invoke(win, new object[] { win, EventArgs.Empty });
-                var grid = (DataGridView)F(win, "gridFiles");
-                foreach (DataGridViewRow r in grid.Rows) L("TR row: " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
-                S(win, "selectedFiles", new List<string> { (string)grid.Rows[0].Cells[1].Value });
-                try { win.GetType().GetMethod("backgroundWorker_DoWork", Any).Invoke(win, new object[] { F(win, "backgroundWorker"), new DoWorkEventArgs(null) }); }
-                catch (Exception e) { L("TR DoWork: " + e.InnerException); }
-                L("TR ay " + ActivitySet.ay.Count + " az " + string.Join(",", ActivitySet.az));
-            });
+            try { o.GetType().GetMethod(name, Any, null, new[] { typeof(object), args }, null).Invoke(o, new[] { sender, e }); }
+            catch (TargetInvocationException x) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(x.InnerException).Throw(); }
         }
+        private static string[] Cells(DataGridViewRow row) => row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
+
+        /// <summary>
+        /// "Shift from map points" (ActivitySet): the loaded file lists the parcel (number, area);
+        /// the ticked parcel is downloaded (its worker's DoWork, as DetachSelection starts it) with
+        /// its ring; with UTM zone 37 as the layer (what the layer dialog leaves) the window works
+        /// out the two pairs of extreme points, from the map and from the file. Map and file describe
+        /// the same corners, so each map point equals its file point.
+        /// </summary>
         [Fact]
-        public void ExploreConv()
+        public void ShiftWindowListsTheParcelAndItsMapPointsMatchTheFile()
         {
-            OnSta(() =>
+            DownloadTests.OnSta(() =>
             {
-                Assert.True(Behind.Start());
-                var mw = new MethodStack(); mw.GetType().GetMethod("FindAssistant", Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(mw, new object[] { mw, EventArgs.Empty });
-                var doc = MethodToken.dataInitialized.DocumentElement;
-                var pkk = ConfigDictionary.acz(doc.SelectSingleNode("ServiceSystems/System"));
-                var utm = ConfigDictionary.acz(doc.SelectSingleNode("CoordinateSystems/UserSystems/System[@Id='wgs84-utm37']"));
-                L("pkk " + Dump(pkk) + " ds: " + Dump(pkk.ds));
-                L("utm " + Dump(utm) + " ds: " + Dump(utm.ds));
-                var s6 = ConfigFactory.BatchBuildPackage(pkk.dr); var s4 = ConfigFactory.BatchBuildPackage(4);
-                L("s6 " + Dump(s6) + " da: " + Dump(s6.da));
-                L("qm " + Dump(MethodStack.qm) + " da: " + Dump(MethodStack.qm.da));
-                var r = OptionsList.BatchBuildPackage("7469763.27", "4197668.75", "0", pkk, utm, s6, s4);
-                L("r " + r.dataInitialized + " " + r.filterHeader);
-                r = OptionsList.BatchBuildPackage("4197668.75", "7469763.27", "0", pkk, utm, s6, s4);
-                L("swapped " + r.dataInitialized + " " + r.filterHeader);
-                r = OptionsList.BatchBuildPackage("6156988.874", "418512.767", "0", utm, utm, s4, s4);
-                L("utm->utm " + r.dataInitialized + " " + r.filterHeader);
-            });
-        }
-        [Fact]
-        public void ExploreActivitySet()
-        {
-            OnSta(() =>
-            {
-                Assert.True(Behind.Start());
-                var mw = new MethodStack(); mw.GetType().GetMethod("FindAssistant", Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(mw, new object[] { mw, EventArgs.Empty });
-                L("after start " + MethodToken.dataInitialized.DocumentElement.SelectNodes("CoordinateSystems/UserSystems/System").Count);
-                string file = Path.Combine(TablesTests.Root, "tests", "data", "dl_parcel.xml");
-                var win = new ActivitySet();
-                win.GetType().GetMethod("BatchBuildPackage", Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(win, new object[] { win, EventArgs.Empty });
-                L("after load " + MethodToken.dataInitialized.DocumentElement.SelectNodes("CoordinateSystems/UserSystems/System").Count);
-                var grid = (DataGridView)F(win, "filesGrid");
-                var args = new object[] { new[] { file }, grid };
+                DownloadTests.Window();
+                var window = new ActivitySet();
+                Run(window, "BatchBuildPackage", typeof(EventArgs), window, EventArgs.Empty); // Load
+                var grid = (DataGridView)Field(window, "filesGrid");
+                var args = new object[] { new[] { Sample }, grid };
                 typeof(ActivitySet).GetMethod("BatchBuildPackage", Any, null, new[] { typeof(string[]), typeof(DataGridView).MakeByRefType() }, null).Invoke(null, args);
-                foreach (DataGridViewRow r in grid.Rows) L("row: " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
-                grid.Rows[0].Cells[0].Value = true;
-                S(win, "requestNumbers", new List<string> { (string)grid.Rows[0].Cells[1].Value });
-                S(win, "dataInitialized", false);
-                win.GetType().GetMethod("BatchBuildPackage", Any, null, new[] { typeof(object), typeof(DoWorkEventArgs) }, null).Invoke(win, new object[] { F(win, "worker"), new DoWorkEventArgs(null) });
-                foreach (var s in ActivitySet.ay) L("ay " + s.zv + " zy=" + s.zy.Count + " " + string.Join(";", s.zy.SelectMany(z => z.dataInitialized).Select(p => p.filterHeader + "," + p.dataInitialized)));
-                L("doc: " + MethodToken.dataInitialized.DocumentElement.Name + " " + MethodToken.dataInitialized.DocumentElement.SelectNodes("CoordinateSystems/UserSystems/System").Count + " " + string.Join(",", MethodToken.dataInitialized.DocumentElement.ChildNodes.Cast<XmlNode>().Select(x => x.Name)));
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(new[] { "False", Number, "2000", Sample }, Cells(row).Take(4));
+
+                row.Cells[0].Value = true;
+                Set(window, "requestNumbers", new List<string> { Number });
+                Run(window, "BatchBuildPackage", typeof(DoWorkEventArgs), Field(window, "worker"), new DoWorkEventArgs(null));
+                BuilderStream parcel = Assert.Single(ActivitySet.ay);
+                Assert.Equal(Number, parcel.zv);
+                Assert.Equal(5, Assert.Single(parcel.zy).dataInitialized.Count); // the closed ring of parcels.json
+
                 XmlNode utm = MethodToken.dataInitialized.DocumentElement.SelectSingleNode("CoordinateSystems/UserSystems/System[@Id='wgs84-utm37']");
-                S(win, "targetDesigner", ConfigDictionary.acz(utm));
-                S(win, "targetScopeIndex", 4);
-                S(win, "targetScope", ConfigFactory.BatchBuildPackage(4));
-                win.GetType().GetMethod("InsertSymbol", Any).Invoke(win, new object[] { win, EventArgs.Empty });
-                foreach (var n in new[] { "bc", "bd", "be", "optionsHeader" }) { var p = (LineLoader)F(win, n); L(n + " " + p.dataInitialized + " " + p.filterHeader); }
-                L("result " + win.DialogResult);
+                Set(window, "targetDesigner", ConfigDictionary.acz(utm));
+                Set(window, "targetScopeIndex", 4);
+                Set(window, "targetScope", ConfigFactory.BatchBuildPackage(4));
+                Run(window, "InsertSymbol", typeof(EventArgs), window, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, window.DialogResult);
+                // 0.3 m: the program takes Web Mercator latitudes and longitudes on its pivot datum
+                // ПЗ-90.11 (no shift for a Mercator source, OptionsList.cs), so they differ from
+                // WGS 84 by the WGS 84 / ПЗ-90.11 shift, about 0.2 m here.
+                foreach (var (map, file) in new[] { ("bc", "be"), ("bd", "optionsHeader") })
+                {
+                    var m = (LineLoader)Field(window, map);
+                    var f = (LineLoader)Field(window, file);
+                    Assert.InRange(m.filterHeader - f.filterHeader, -0.3, 0.3);
+                    Assert.InRange(m.dataInitialized - f.dataInitialized, -0.3, 0.3);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The key from Rosreestr XML against the map (TemplateResolver): the file lists the parcel
+        /// (number, area, one contour of five points); Start's worker (backgroundWorker_DoWork)
+        /// looks the parcel up on the map, asks the map for its picture and reads it: the last step
+        /// is the EMF tracing (EditorType), which mono cannot run, so the run must get exactly
+        /// there.
+        /// </summary>
+        [Fact]
+        public void KeyWindowListsTheParcelAndFetchesItsMapPictureUpToTheEmfTracing()
+        {
+            DownloadTests.OnSta(() =>
+            {
+                DownloadTests.Window();
+                var window = new TemplateResolver { dataInitialized = new[] { Sample } };
+                Run(window, "TemplateResolver_Load", typeof(EventArgs), window, EventArgs.Empty);
+                DataGridViewRow row = Assert.Single(((DataGridView)Field(window, "gridFiles")).Rows.Cast<DataGridViewRow>());
+                Assert.Equal(new[] { "False", Number, "2000", "1", "5" }, Cells(row).Take(5));
+                Assert.Equal(Sample, Cells(row).Last());
+
+                Set(window, "selectedFiles", new List<string> { Number });
+                var error = Assert.Throws<NotImplementedException>(() =>
+                    Run(window, "backgroundWorker_DoWork", typeof(DoWorkEventArgs), Field(window, "backgroundWorker"), new DoWorkEventArgs(null)));
+                Assert.Contains("EnumerateMetafile", error.StackTrace);
+                Assert.Contains("EditorType", error.StackTrace);
+                Assert.Empty(ActivitySet.az);
             });
         }
     }

@@ -14,7 +14,7 @@ namespace a {
 
     internal sealed class IconAttribute {
         protected internal static readonly IconAttribute dataInitialized;
-        internal static void BatchBuildPackage(System.Net.HttpWebRequest request, int timeout) => request.ReadWriteTimeout = timeout;
+        internal static void BatchBuildPackage(System.Net.HttpWebRequest request, int timeout) => request.Timeout = timeout;
     }
 
     internal sealed class IconContext {

@@ -53,7 +53,7 @@ namespace a
                 this.qx.de = this.qx.de + TemplateStack.acj(23184);
             }
             List<string> files = ControlLayout.BatchBuildPackage();
-            files = BuilderQueue.BatchBuildPackage(this.qo);
+            files = FindAssistant(this.qo);
             PartitionStack.BatchBuildPackage(files);
             // qo is rebuilt from the first entry of files, and the loop below appends every
             // further entry with a separator string.

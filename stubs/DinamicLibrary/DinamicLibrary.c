@@ -276,7 +276,7 @@ EXPORT MethodManager TransversMercator_FromXYZ_c(double lat0, double lon0, doubl
 
 /* ------------------------------------------------------------------------------------------ */
 /* Mercator (ellipsoidal; lat0 is the latitude of true scale, 0 for the one-parallel form).     */
-/* X (northing) is measured from the equator.                                                  */
+/* Unlike the transverse Mercator, the plane point is {X east, Y north}: the map service's order.  */
 /* ------------------------------------------------------------------------------------------ */
 
 static double merc_k0(Ellipsoid el, double lat0, double k)
@@ -294,13 +294,13 @@ EXPORT MethodManager Mercator_FromLatLong_c(double lat0, double lon0, double fn,
     Ellipsoid el = ellipsoid_of(d.xj);
     double k0 = merc_k0(el, lat0, k);
     MethodManager r;
-    r.dataInitialized = fn + k0 * el.a * asinh(taupf(tan(B), el.e));
-    r.filterHeader = fe + k0 * el.a * wrap_pi(L - lon0);
+    r.dataInitialized = fe + k0 * el.a * wrap_pi(L - lon0);
+    r.filterHeader = fn + k0 * el.a * asinh(taupf(tan(B), el.e));
     r.container = 0.0;
     return r;
 }
 
-/* Plane to geographic, Mercator: (X, Y) -> {B, L, 0}. */
+/* Plane to geographic, Mercator: (X east, Y north) -> {B, L, 0}. */
 EXPORT MethodManager Mercator_FromXYZ_c(double lat0, double lon0, double fn, double fe,
                                         double k, double X, double Y,
                                         PluginSerializer d, const char *tkn)
@@ -309,8 +309,8 @@ EXPORT MethodManager Mercator_FromXYZ_c(double lat0, double lon0, double fn, dou
     Ellipsoid el = ellipsoid_of(d.xj);
     double k0 = merc_k0(el, lat0, k);
     MethodManager r;
-    r.dataInitialized = atan(tauf(sinh((X - fn) / (k0 * el.a)), el.e));
-    r.filterHeader = wrap_pi(lon0 + (Y - fe) / (k0 * el.a));
+    r.dataInitialized = atan(tauf(sinh((Y - fn) / (k0 * el.a)), el.e));
+    r.filterHeader = wrap_pi(lon0 + (X - fe) / (k0 * el.a));
     r.container = 0.0;
     return r;
 }
