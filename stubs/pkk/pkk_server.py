@@ -13,19 +13,18 @@ service uses) and computes every answer from that data:
   service base  /arcgis/rest/services/Cadastre/CadastreSelected/MapServer
   layers        1 parcels (ЗУ), 2 cadastral quarters, 5 buildings (ОКС)
 
-  .../MapServer/<layer>/query     GET or POST: where (=, <>, <, >, <=, >=, IN, LIKE, IS NULL,
-                                  BETWEEN, AND, OR, NOT), objectIds, geometry + geometryType +
-                                  spatialRel, outFields, returnGeometry, returnCountOnly ->
-                                  {"count": n}, returnIdsOnly, orderByFields, resultOffset,
-                                  resultRecordCount, outSR (102100/3857 or 4326)
+  .../MapServer/<layer>/query     GET or POST: where (FIELD = 'v', FIELD > 'v', FIELD IN ('a', ..),
+                                  FIELD LIKE 'p%', joined with AND, as the program sends them),
+                                  geometry (intersecting), outFields, returnGeometry,
+                                  returnCountOnly -> {"count": n}, orderByFields, resultRecordCount
                                   -> {"features": [{"attributes": {...}, "geometry": {"rings"}}]}
-  .../MapServer/identify          GET or POST: geometry (point, envelope, polygon), layers
-                                  (all:1,5), tolerance, mapExtent, imageDisplay, returnGeometry
+  .../MapServer/identify          GET or POST: geometry (point or polygon), layers (all:1,5),
+                                  tolerance, mapExtent, imageDisplay, returnGeometry
                                   -> {"results": [{"layerId", "value", "attributes", "geometry"}]}
   .../MapServer/export            bbox, size, layers (show:1,5), layerDefs, format=emf, f=json ->
-                                  {"href", "width", "height", "extent", "scale"}; f=image -> the EMF
+                                  {"href", "width", "height", "extent", "scale"}
   /arcgis/rest/directories/arcgisoutput/...emf   the exported image (kept in memory)
-  .../MapServer, .../MapServer/<layer>           service and layer descriptions
+All coordinates are Web Mercator (wkid 102100), the only reference the program asks for.
 
 A number that the data lacks simply matches nothing (an empty "features" list).
 
@@ -173,240 +172,59 @@ class Shape:
             return any(point_in_rings(p[0], p[1], self.parts) for r in rings for p in r)
         return False
 
-    def contains_all(self, rings):
-        """True when every vertex of the polygon rings lies in this (polygon) geometry."""
-        if self.kind != 'polygon':
-            return False
-        return all(point_in_rings(p[0], p[1], self.parts) or
-                   any(seg_dist(p[0], p[1], a[0], a[1], b[0], b[1]) < 1e-6 for a, b in segments(self.parts))
-                   for r in rings for p in r)
-
-
-def to_mercator(x, y, wkid):
-    if wkid in (4326, 4258, 4269):
-        return R * math.radians(x), R * math.log(math.tan(math.pi / 4 + math.radians(y) / 2))
-    return x, y
-
-
-def from_mercator(x, y, wkid):
-    if wkid in (4326, 4258, 4269):
-        return math.degrees(x / R), math.degrees(2 * math.atan(math.exp(y / R)) - math.pi / 2)
-    return x, y
-
-
-def sr_of(value, default=102100):
-    if value in (None, ''):
-        return default
-    if isinstance(value, dict):
-        return int(value.get('latestWkid') or value.get('wkid') or default)
-    value = str(value).strip()
-    if value.startswith('{'):
-        return sr_of(json.loads(value), default)
+def parse_geometry(text):
+    """The geometries the program sends: JSON rings, a JSON point or envelope, or "xmin,ymin,xmax,ymax"."""
+    text = str(text or '').strip()
     try:
-        return int(float(value))
-    except ValueError:
-        raise ServiceError('Invalid spatial reference.', details=[value])
-
-
-def parse_geometry(text, gtype, wkid):
-    """ArcGIS JSON geometry or the simple "x,y" / "xmin,ymin,xmax,ymax" syntax."""
-    if text is None or str(text).strip() == '':
-        raise ServiceError('Invalid or missing input parameters.', details=['geometry'])
-    text = str(text).strip()
-    gtype = (gtype or '').strip()
-    if text.startswith('{'):
-        try:
+        if text.startswith('{'):
             g = json.loads(text)
-        except ValueError:
-            raise ServiceError('Unable to parse the geometry.', details=[text[:200]])
-        wkid = sr_of(g.get('spatialReference'), wkid)
-        conv = lambda p: list(to_mercator(float(p[0]), float(p[1]), wkid))
-        if 'rings' in g:
-            return Shape('polygon', [[conv(p) for p in r] for r in g['rings']])
-        if 'paths' in g:
-            return Shape('polyline', [[conv(p) for p in r] for r in g['paths']])
-        if 'points' in g:
-            return Shape('point', [conv(p) for p in g['points']])
-        if 'xmin' in g:
-            x1, y1 = to_mercator(float(g['xmin']), float(g['ymin']), wkid)
-            x2, y2 = to_mercator(float(g['xmax']), float(g['ymax']), wkid)
-            return Shape('polygon', [[[x1, y1], [x1, y2], [x2, y2], [x2, y1], [x1, y1]]])
-        if 'x' in g and 'y' in g:
-            return Shape('point', [conv((g['x'], g['y']))])
-        raise ServiceError('Unable to parse the geometry.', details=[text[:200]])
-    nums = [float(v) for v in re.split(r'[,\s]+', text) if v]
-    if len(nums) == 2 and gtype != 'esriGeometryEnvelope':
-        return Shape('point', [list(to_mercator(nums[0], nums[1], wkid))])
-    if len(nums) == 4:
-        x1, y1 = to_mercator(nums[0], nums[1], wkid)
-        x2, y2 = to_mercator(nums[2], nums[3], wkid)
+            if 'rings' in g:
+                return Shape('polygon', [[[float(p[0]), float(p[1])] for p in r] for r in g['rings']])
+            if 'xmin' in g:
+                x1, y1, x2, y2 = (float(g[k]) for k in ('xmin', 'ymin', 'xmax', 'ymax'))
+                return Shape('polygon', [[[x1, y1], [x1, y2], [x2, y2], [x2, y1], [x1, y1]]])
+            return Shape('point', [[float(g['x']), float(g['y'])]])
+        x1, y1, x2, y2 = (float(v) for v in re.split(r'[,\s]+', text) if v)
         return Shape('polygon', [[[x1, y1], [x1, y2], [x2, y2], [x2, y1], [x1, y1]]])
-    raise ServiceError('Unable to parse the geometry.', details=[text[:200]])
+    except (ValueError, KeyError, TypeError):
+        raise ServiceError('Unable to parse the geometry.', details=[text[:200]])
 
 
 # ------------------------------------------------------------------------------------------------
 # SQL where clauses
 # ------------------------------------------------------------------------------------------------
 
-TOKEN = re.compile(r"""\s*(?:
-    (?P<str>'(?:[^']|'')*') |
-    (?P<num>\d+\.?\d*(?:[eE][+-]?\d+)?|\.\d+) |
-    (?P<name>[A-Za-z_][A-Za-z0-9_.]*) |
-    (?P<op><>|!=|<=|>=|=|<|>|\(|\)|,|-))""", re.X)
-KEYWORDS = {'AND', 'OR', 'NOT', 'IN', 'LIKE', 'IS', 'NULL', 'BETWEEN', 'ESCAPE'}
+PREDICATE = re.compile(r"""\s*(\w+)\s*(?:
+    (?P<op>=|>)\s*(?:'(?P<value>(?:[^']|'')*)'|(?P<number>-?[\d.]+)) |
+    IN\s*\((?P<items>[^)]*)\) |
+    LIKE\s*'(?P<pattern>(?:[^']|'')*)')\s*$""", re.X | re.I)
 
 
-def tokenize(text):
-    pos, out = 0, []
-    text = text.rstrip()
-    while pos < len(text):
-        m = TOKEN.match(text, pos)
-        if not m or m.end() == pos:
-            raise ServiceError('Unable to complete operation.', details=["Invalid where clause near '%s'" % text[pos:pos + 20]])
-        pos = m.end()
-        if m.group('str') is not None:
-            out.append(('str', m.group('str')[1:-1].replace("''", "'")))
-        elif m.group('num') is not None:
-            v = m.group('num')
-            out.append(('num', float(v) if any(c in v for c in '.eE') else int(v)))
-        elif m.group('name') is not None:
-            n = m.group('name')
-            out.append(('kw', n.upper()) if n.upper() in KEYWORDS else ('name', n))
-        else:
-            out.append(('op', m.group('op')))
-    return out
-
-
-class Where:
-    """Parses a where clause into a predicate over an attribute dictionary."""
-
-    def __init__(self, text, fields):
-        self.fields = {f.upper(): f for f in fields}
-        self.toks = tokenize(text or '1=1')
-        self.i = 0
-        self.pred = self.parse_or()
-        if self.i != len(self.toks):
+def where_predicate(text, fields):
+    """A predicate over an attribute dictionary for the where clauses that the program sends:
+    FIELD = 'v', FIELD > 'v', FIELD IN ('a', 'b'), FIELD LIKE 'p%', joined with AND."""
+    known = {f.upper(): f for f in fields}
+    tests = []
+    for part in re.split(r'\s+AND\s+', (text or '').strip(), flags=re.I):
+        m = PREDICATE.match(part)
+        if not m or m.group(1).upper() not in known:
             raise ServiceError('Unable to complete operation.', details=['Invalid where clause: %s' % text])
-
-    def peek(self, kind=None, value=None):
-        if self.i >= len(self.toks):
-            return False
-        k, v = self.toks[self.i]
-        return (kind is None or k == kind) and (value is None or v == value)
-
-    def take(self, kind=None, value=None):
-        if not self.peek(kind, value):
-            raise ServiceError('Unable to complete operation.', details=['Invalid where clause'])
-        self.i += 1
-        return self.toks[self.i - 1][1]
-
-    def parse_or(self):
-        parts = [self.parse_and()]
-        while self.peek('kw', 'OR'):
-            self.i += 1
-            parts.append(self.parse_and())
-        return parts[0] if len(parts) == 1 else (lambda a: any(p(a) for p in parts))
-
-    def parse_and(self):
-        parts = [self.parse_not()]
-        while self.peek('kw', 'AND'):
-            self.i += 1
-            parts.append(self.parse_not())
-        return parts[0] if len(parts) == 1 else (lambda a: all(p(a) for p in parts))
-
-    def parse_not(self):
-        if self.peek('kw', 'NOT'):
-            self.i += 1
-            inner = self.parse_not()
-            return lambda a: not inner(a)
-        return self.parse_pred()
-
-    def operand(self):
-        if self.peek('op', '('):
-            self.i += 1
-            v = self.operand()
-            self.take('op', ')')
-            return v
-        if self.peek('op', '-'):
-            self.i += 1
-            n = self.take('num')
-            return lambda a: -n
-        if self.peek('str') or self.peek('num'):
-            v = self.take()
-            return lambda a: v
-        if self.peek('kw', 'NULL'):
-            self.i += 1
-            return lambda a: None
-        name = self.take('name')
-        if self.peek('op', '('):                       # UPPER(x), LOWER(x)
-            self.i += 1
-            arg = self.operand()
-            self.take('op', ')')
-            f = {'UPPER': str.upper, 'LOWER': str.lower}.get(name.upper())
-            if f is None:
-                raise ServiceError('Unable to complete operation.', details=['Unsupported function %s' % name])
-            return lambda a: None if arg(a) is None else f(str(arg(a)))
-        field = self.fields.get(name.upper())
-        if field is None:
-            raise ServiceError('Unable to complete operation.', details=["Invalid field name '%s'" % name])
-        return lambda a: a.get(field)
-
-    def parse_pred(self):
-        if self.peek('op', '('):
-            save = self.i
-            self.i += 1
-            try:
-                inner = self.parse_or()
-                self.take('op', ')')
-                if not (self.peek('op') and self.toks[self.i][1] in ('=', '<>', '!=', '<', '>', '<=', '>=')):
-                    return inner
-            except ServiceError:
-                pass
-            self.i = save
-        left = self.operand()
-        negate = False
-        if self.peek('kw', 'NOT'):
-            self.i += 1
-            negate = True
-        if self.peek('kw', 'IN'):
-            self.i += 1
-            self.take('op', '(')
-            items = [self.operand()]
-            while self.peek('op', ','):
-                self.i += 1
-                items.append(self.operand())
-            self.take('op', ')')
-            return lambda a: (any(equal(left(a), it(a)) for it in items)) != negate
-        if self.peek('kw', 'LIKE'):
-            self.i += 1
-            pat = self.operand()
-            return lambda a: like(left(a), pat(a)) != negate
-        if self.peek('kw', 'BETWEEN'):
-            self.i += 1
-            lo = self.operand()
-            self.take('kw', 'AND')
-            hi = self.operand()
-            return lambda a: (compare(left(a), lo(a), '>=') and compare(left(a), hi(a), '<=')) != negate
-        if self.peek('kw', 'IS'):
-            self.i += 1
-            isnot = self.peek('kw', 'NOT')
-            if isnot:
-                self.i += 1
-            self.take('kw', 'NULL')
-            return lambda a: (left(a) is None) != isnot
-        op = self.take('op')
-        if op not in ('=', '<>', '!=', '<', '>', '<=', '>='):
-            raise ServiceError('Unable to complete operation.', details=['Invalid where clause'])
-        right = self.operand()
-        return lambda a: compare(left(a), right(a), op)
+        field = known[m.group(1).upper()]
+        if m.group('op'):
+            value = m.group('number') if m.group('value') is None else m.group('value').replace("''", "'")
+            tests.append(lambda a, f=field, op=m.group('op'), v=value: compare(a.get(f), v, op))
+        elif m.group('items') is not None:
+            items = [v.strip().strip("'") for v in m.group('items').split(',')]
+            tests.append(lambda a, f=field, vs=items: any(compare(a.get(f), v, '=') for v in vs))
+        else:
+            rx = re.compile(''.join('.*' if c == '%' else '.' if c == '_' else re.escape(c)
+                                    for c in m.group('pattern')), re.S)
+            tests.append(lambda a, f=field, rx=rx: a.get(f) is not None and rx.fullmatch(str(a.get(f))) is not None)
+    return lambda a: all(t(a) for t in tests)
 
 
 def is_num(v):
     return isinstance(v, (int, float)) and not isinstance(v, bool)
-
-
-def equal(a, b):
-    return compare(a, b, '=')
 
 
 def compare(a, b, op):
@@ -421,14 +239,7 @@ def compare(a, b, op):
             a, b = str(a), str(b)
     else:
         a, b = str(a), str(b)
-    return {'=': a == b, '<>': a != b, '!=': a != b, '<': a < b, '>': a > b, '<=': a <= b, '>=': a >= b}[op]
-
-
-def like(value, pattern):
-    if value is None or pattern is None:
-        return False
-    rx = ''.join('.*' if c == '%' else '.' if c == '_' else re.escape(c) for c in str(pattern))
-    return re.fullmatch(rx, str(value), re.S) is not None
+    return a == b if op == '=' else a > b
 
 
 # ------------------------------------------------------------------------------------------------
@@ -511,23 +322,6 @@ class Store:
             raise ServiceError('Invalid or missing input parameters.', details=['Layer %s does not exist' % lid])
         return lid
 
-    def field_defs(self, lid):
-        out = []
-        for name in self.fields[lid]:
-            vals = [f.attributes.get(name) for f in self.layers[lid] if f.attributes.get(name) is not None]
-            if name == 'OBJECTID':
-                t = 'esriFieldTypeOID'
-            elif 'DATE' in name and all(isinstance(v, int) for v in vals):
-                t = 'esriFieldTypeDate'
-            elif vals and all(isinstance(v, int) for v in vals):
-                t = 'esriFieldTypeInteger'
-            elif vals and all(is_num(v) for v in vals):
-                t = 'esriFieldTypeDouble'
-            else:
-                t = 'esriFieldTypeString'
-            out.append({'name': name, 'type': t, 'alias': name})
-        return out
-
 
 # ------------------------------------------------------------------------------------------------
 # Answers
@@ -539,8 +333,8 @@ def truthy(v, default):
     return str(v).strip().lower() in ('true', '1', 'yes')
 
 
-def out_rings(rings, wkid):
-    return [[[round(c, 8) for c in from_mercator(p[0], p[1], wkid)] for p in r] for r in rings]
+def out_rings(rings):
+    return [[[round(c, 8) for c in p] for p in r] for r in rings]
 
 
 def pick_fields(store, lid, out_fields):
@@ -559,39 +353,22 @@ def pick_fields(store, lid, out_fields):
 
 
 def select(store, lid, p):
-    """Features of a layer that pass where, objectIds and geometry."""
+    """Features of a layer that pass where and geometry, in orderByFields order."""
     feats = store.layers[lid]
     if p.get('where') not in (None, ''):
-        pred = Where(p['where'], store.fields[lid]).pred
+        pred = where_predicate(p['where'], store.fields[lid])
         feats = [f for f in feats if pred(f.attributes)]
-    elif not p.get('objectids') and not p.get('geometry') and not p.get('text'):
+    elif not p.get('geometry'):
         raise ServiceError('Invalid or missing input parameters.', details=["'where' parameter not specified"])
-    if p.get('objectids'):
-        ids = {int(float(v)) for v in re.split(r'[,\s]+', p['objectids']) if v}
-        feats = [f for f in feats if f.attributes['OBJECTID'] in ids]
-    if p.get('text'):
-        feats = [f for f in feats if p['text'] in f.number]
     if p.get('geometry'):
-        shape = parse_geometry(p['geometry'], p.get('geometrytype'), sr_of(p.get('insr')))
-        rel = p.get('spatialrel') or 'esriSpatialRelIntersects'
-        if rel == 'esriSpatialRelEnvelopeIntersects':
-            feats = [f for f in feats if f.env and env_intersects(shape.env, f.env)]
-        elif rel == 'esriSpatialRelWithin':
-            feats = [f for f in feats if f.rings and shape.contains_all(f.rings)]
-        elif rel == 'esriSpatialRelContains':
-            feats = [f for f in feats if f.rings and all(point_in_rings(x, y, f.rings) for x, y in shape.points())]
-        else:
-            feats = [f for f in feats if f.rings and shape.intersects(f.rings)]
+        shape = parse_geometry(p['geometry'])
+        feats = [f for f in feats if f.rings and shape.intersects(f.rings)]
     order = p.get('orderbyfields')
     if order:
-        known = {f.upper(): f for f in store.fields[lid]}
-        for item in reversed([o.strip() for o in order.split(',') if o.strip()]):
-            bits = item.split()
-            name = known.get(bits[0].upper())
-            if name is None:
-                raise ServiceError('Unable to complete operation.', details=["Invalid field name '%s'" % bits[0]])
-            desc = len(bits) > 1 and bits[1].upper() == 'DESC'
-            feats = sorted(feats, key=lambda f: (f.attributes.get(name) is None, f.attributes.get(name) if is_num(f.attributes.get(name)) else str(f.attributes.get(name))), reverse=desc)
+        name = {f.upper(): f for f in store.fields[lid]}.get(order.split()[0].upper())
+        if name is None:
+            raise ServiceError('Unable to complete operation.', details=["Invalid field name '%s'" % order])
+        feats = sorted(feats, key=lambda f: str(f.attributes.get(name)))
     return feats
 
 
@@ -599,53 +376,36 @@ def query(store, lid, p):
     feats = select(store, lid, p)
     if truthy(p.get('returncountonly'), False):
         return {'count': len(feats)}
-    if truthy(p.get('returnidsonly'), False):
-        return {'objectIdFieldName': 'OBJECTID', 'objectIds': [f.attributes['OBJECTID'] for f in feats]}
-    offset = int(p.get('resultoffset') or 0)
-    count = int(p.get('resultrecordcount') or MAX_RECORDS)
-    limit = min(count, MAX_RECORDS)
-    page = feats[offset:offset + limit]
-    exceeded = len(feats) > offset + limit
-    wkid = sr_of(p.get('outsr'))
+    limit = min(int(p.get('resultrecordcount') or MAX_RECORDS), MAX_RECORDS)
     geom = truthy(p.get('returngeometry'), True)
     fields = pick_fields(store, lid, p.get('outfields'))
     out = []
-    for f in page:
+    for f in feats[:limit]:
         attrs = dict(f.attributes) if fields is None else {k: f.attributes.get(k) for k in fields}
         item = {'attributes': attrs}
         if geom:
-            item['geometry'] = {'rings': out_rings(f.rings, wkid)} if f.rings else None
+            item['geometry'] = {'rings': out_rings(f.rings)} if f.rings else None
         out.append(item)
-    defs = store.field_defs(lid)
-    if fields is not None:
-        defs = [d for d in defs if d['name'] in fields]
-    reply = {'displayFieldName': 'CAD_NUM', 'fieldAliases': {d['name']: d['alias'] for d in defs},
-             'geometryType': 'esriGeometryPolygon', 'spatialReference': {'wkid': wkid, 'latestWkid': 3857 if wkid == 102100 else wkid},
-             'fields': defs, 'features': out}
-    if exceeded:
+    reply = {'displayFieldName': 'CAD_NUM', 'geometryType': 'esriGeometryPolygon', 'spatialReference': SR,
+             'features': out}
+    if len(feats) > limit:
         reply['exceededTransferLimit'] = True
     return reply
 
 
 def layer_ids(spec, default):
-    """'all:1,5', 'visible:1', 'top:2', 'show:1,5', '1,5' -> (mode, [ids])"""
-    spec = (spec or '').strip()
-    mode, _, ids = spec.partition(':') if ':' in spec else ('', '', spec)
-    mode = mode.lower()
-    if mode not in ('', 'all', 'visible', 'top', 'show', 'hide', 'include', 'exclude'):
-        ids, mode = spec, ''
-    lst = [int(v) for v in re.split(r'[,\s]+', ids) if v.strip().lstrip('-').isdigit()]
-    return mode, lst or list(default)
+    """'all:1,5', 'show:1,5' -> [1, 5]"""
+    ids = (spec or '').partition(':')[2]
+    return [int(v) for v in re.split(r'[,\s]+', ids) if v.strip().isdigit()] or list(default)
 
 
 def identify(store, p):
-    wkid = sr_of(p.get('sr'))
-    shape = parse_geometry(p.get('geometry'), p.get('geometrytype') or 'esriGeometryPoint', wkid)
-    mode, ids = layer_ids(p.get('layers'), LAYERS)
+    shape = parse_geometry(p.get('geometry'))
+    ids = layer_ids(p.get('layers'), LAYERS)
     tol = 0.0
     try:
         px = float(p.get('tolerance') or 0)
-        ext = parse_geometry(p.get('mapextent'), 'esriGeometryEnvelope', wkid).env if p.get('mapextent') else None
+        ext = parse_geometry(p.get('mapextent')).env if p.get('mapextent') else None
         disp = [float(v) for v in re.split(r'[,\s]+', p.get('imagedisplay') or '') if v]
         if px and ext and disp:
             tol = px * (ext[2] - ext[0]) / disp[0]
@@ -662,10 +422,8 @@ def identify(store, p):
                     'value': f.number, 'attributes': dict(f.attributes)}
             if geom:
                 item['geometryType'] = 'esriGeometryPolygon'
-                item['geometry'] = {'rings': out_rings(f.rings, wkid), 'spatialReference': {'wkid': wkid}}
+                item['geometry'] = {'rings': out_rings(f.rings), 'spatialReference': SR}
             results.append(item)
-        if mode == 'top' and found:
-            break
     return {'results': results}
 
 
@@ -694,11 +452,7 @@ def layer_defs(text):
 
 def is_single_equality(where):
     """'FIELD = value': the definition names one selected object (drawn as its outline)."""
-    try:
-        toks = tokenize(where)
-    except ServiceError:
-        return False
-    return len(toks) == 3 and toks[0][0] == 'name' and toks[1] == ('op', '=') and toks[2][0] in ('str', 'num')
+    return re.match(r"\s*\w+\s*=\s*('[^']*'|-?[\d.]+)\s*$", where) is not None
 
 
 def rec(kind, payload=b''):
@@ -789,8 +543,7 @@ def export(store, images, p, host):
     fmt = (p.get('format') or 'emf').lower()
     if fmt != 'emf':
         raise ServiceError('Unable to complete operation.', details=["Format '%s' is not served by this stand-in: emf only" % fmt])
-    bbox_sr = sr_of(p.get('bboxsr'))
-    box = parse_geometry(p.get('bbox'), 'esriGeometryEnvelope', bbox_sr).env
+    box = parse_geometry(p.get('bbox')).env
     size = [int(float(v)) for v in re.split(r'[,\s]+', p.get('size') or '400,400') if v]
     width, height = (size + size)[:2]
     if width <= 0 or height <= 0:
@@ -806,9 +559,7 @@ def export(store, images, p, host):
         bh = bw * height / width
     cx, cy = (box[0] + box[2]) / 2, (box[1] + box[3]) / 2
     extent = (cx - bw / 2, cy - bh / 2, cx + bw / 2, cy + bh / 2)
-    mode, shown = layer_ids(p.get('layers'), LAYERS)
-    if mode in ('hide', 'exclude'):
-        shown = [l for l in LAYERS if l not in shown]
+    shown = layer_ids(p.get('layers'), LAYERS)
     defs = layer_defs(p.get('layerdefs'))
     drawn, shapes = {}, []
 
@@ -828,7 +579,7 @@ def export(store, images, p, host):
     for lid, where in defs:
         if lid not in shown or lid not in store.layers:
             continue
-        pred = Where(where, store.fields[lid]).pred
+        pred = where_predicate(where, store.fields[lid])
         single = is_single_equality(where)
         for f in store.layers[lid]:
             if pred(f.attributes):
@@ -841,31 +592,10 @@ def export(store, images, p, host):
     shapes = outline + [s for s in shapes if s[0]]
     data = build_emf(shapes, extent, width, height, dpi)
     name = images.put(data)
-    wkid = sr_of(p.get('imagesr'), bbox_sr)
-    x1, y1 = from_mercator(extent[0], extent[1], wkid)
-    x2, y2 = from_mercator(extent[2], extent[3], wkid)
-    return data, {'href': 'http://%s%s%s' % (host, OUTPUT.replace('cadastre/cadastreselected_mapserver', 'Cadastre/CadastreSelected_MapServer'), name),
-                  'width': width, 'height': height,
-                  'extent': {'xmin': x1, 'ymin': y1, 'xmax': x2, 'ymax': y2,
-                             'spatialReference': {'wkid': wkid, 'latestWkid': 3857 if wkid == 102100 else wkid}},
-                  'scale': round((extent[2] - extent[0]) / width * dpi / 0.0254, 3)}
-
-
-def service_info(store):
-    return {'currentVersion': 10.31, 'serviceDescription': 'Stand-in of the public cadastral map (pkk_server.py)',
-            'mapName': 'CadastreSelected', 'spatialReference': SR, 'maxRecordCount': MAX_RECORDS,
-            'supportedImageFormatTypes': 'EMF',
-            'layers': [{'id': lid, 'name': LAYERS[lid][1], 'parentLayerId': -1, 'defaultVisibility': True,
-                        'subLayerIds': None} for lid in LAYERS]}
-
-
-def layer_info(store, lid):
-    return {'currentVersion': 10.31, 'id': lid, 'name': LAYERS[lid][1], 'type': 'Feature Layer',
-            'geometryType': 'esriGeometryPolygon', 'displayField': 'CAD_NUM', 'maxRecordCount': MAX_RECORDS,
-            'extent': dict(zip(('xmin', 'ymin', 'xmax', 'ymax'),
-                               envelope_of([r for f in store.layers[lid] for r in f.rings]) if any(f.rings for f in store.layers[lid]) else (0, 0, 0, 0)),
-                           spatialReference=SR),
-            'fields': store.field_defs(lid)}
+    return {'href': 'http://%s%s%s' % (host, OUTPUT.replace('cadastre/cadastreselected_mapserver', 'Cadastre/CadastreSelected_MapServer'), name),
+            'width': width, 'height': height,
+            'extent': {'xmin': extent[0], 'ymin': extent[1], 'xmax': extent[2], 'ymax': extent[3], 'spatialReference': SR},
+            'scale': round((extent[2] - extent[0]) / width * dpi / 0.0254, 3)}
 
 
 # ------------------------------------------------------------------------------------------------
@@ -890,19 +620,16 @@ class Handler(BaseHTTPRequestHandler):
         self.send_header('Content-Length', str(len(data)))
         self.send_header('Cache-Control', 'no-cache')
         self.end_headers()
-        if self.command != 'HEAD':
-            self.wfile.write(data)
+        self.wfile.write(data)
 
-    def reply_json(self, obj, pretty=False):
-        text = json.dumps(obj, ensure_ascii=False, indent=2 if pretty else None,
-                          separators=None if pretty else (',', ':'))
+    def reply_json(self, obj):
+        text = json.dumps(obj, ensure_ascii=False, separators=(',', ':'))
         self.reply(200, text.encode('utf-8'), 'text/plain; charset=utf-8')
 
     def handle_request(self, body=''):
         url = urllib.parse.urlsplit(self.path)
         path = urllib.parse.unquote(url.path).rstrip('/').lower()
         p = self.params(url.query, body)
-        pretty = p.get('f') == 'pjson'
         try:
             if path.startswith(OUTPUT):
                 data = self.images.get(path[len(OUTPUT):])
@@ -912,33 +639,20 @@ class Handler(BaseHTTPRequestHandler):
             if not path.startswith(SERVICE):
                 raise ServiceError('Invalid URL', code=404)
             rest = [s for s in path[len(SERVICE):].split('/') if s]
-            if p.get('f') not in (None, 'json', 'pjson', 'image'):
-                raise ServiceError("Invalid or missing input parameters.", details=["'f' must be json or pjson"])
-            if not rest:
-                return self.reply_json(service_info(self.store), pretty)
             if rest == ['identify']:
-                return self.reply_json(identify(self.store, p), pretty)
+                return self.reply_json(identify(self.store, p))
             if rest == ['export']:
-                data, info = export(self.store, self.images, p, self.headers.get('Host') or 'pkk.rosreestr.ru')
-                if p.get('f') == 'image':
-                    return self.reply(200, data, 'image/emf')
-                return self.reply_json(info, pretty)
-            lid = self.store.layer(rest[0])
-            if len(rest) == 1:
-                return self.reply_json(layer_info(self.store, lid), pretty)
+                return self.reply_json(export(self.store, self.images, p, self.headers.get('Host') or 'pkk.rosreestr.ru'))
             if len(rest) == 2 and rest[1] == 'query':
-                return self.reply_json(query(self.store, lid, p), pretty)
+                return self.reply_json(query(self.store, self.store.layer(rest[0]), p))
             raise ServiceError('Invalid URL', code=404)
         except ServiceError as e:
-            return self.reply_json({'error': {'code': e.code, 'message': str(e), 'details': e.details}}, pretty)
+            return self.reply_json({'error': {'code': e.code, 'message': str(e), 'details': e.details}})
         except (ValueError, KeyError, TypeError) as e:
             return self.reply_json({'error': {'code': 400, 'message': 'Unable to complete operation.',
-                                              'details': ['%s: %s' % (type(e).__name__, e)]}}, pretty)
+                                              'details': ['%s: %s' % (type(e).__name__, e)]}})
 
     def do_GET(self):
-        self.handle_request()
-
-    def do_HEAD(self):
         self.handle_request()
 
     def do_POST(self):
