@@ -32,6 +32,7 @@ namespace Geocalc.Tests
         private static readonly string[] Gk7 = { "Mode", "1", "SystemIndex", "0", "SystemDatum", "0", "SystemFilter", "0" };
         private static readonly string[] Utm37 = { "Mode", "1", "SystemIndex", "1", "SystemDatum", "4", "SystemFilter", "0" };
         private static readonly string[] Wgs84 = { "Mode", "1", "SystemIndex", "2", "SystemDatum", "4", "SystemFilter", "0" };
+        private static readonly string[] Msk50Zone1 = { "Mode", "0", "RegionIndex", "0", "ZoneIndex", "0", "ZoneDatum", "0", "ZoneFilter", "0" };
         private static readonly string[] Msk50Zone2 = { "Mode", "0", "RegionIndex", "0", "ZoneIndex", "1", "ZoneDatum", "0", "ZoneFilter", "0" };
 
         // EPSG:4326 -> EPSG:32637 (cs2cs) of 55.7500/37.6200, 55.7510/37.6215, 55.7495/37.6230:
@@ -211,6 +212,20 @@ namespace Geocalc.Tests
             netDxf.Entities.Point mark = Assert.Single(dxf.Points);
             Assert.Same(dxf.Layers["MARKS"], mark.Layer);
             Near(new[,] { { expected[0, 0], expected[0, 1] } }, new[] { new[] { mark.Position.X, mark.Position.Y } }, 0.03);
+        }
+
+        /// <summary>
+        /// The DXF reader hands CAD X (easting) and CAD Y (northing) to the conversion in the order
+        /// the text reader does: a UTM 37 outline read into МСК-50 zone 1 text gives the points it
+        /// was made from (X northing, Y easting).
+        /// </summary>
+        [Fact]
+        public void DxfInUtmZone37IsReadIntoTextInMsk50Zone1()
+        {
+            string[] dxf = Inputs(new[] { "utm37.dxf" });
+            Assert.Equal(new[] { dxf[0] + ".txt" }, Run(Utm37, Msk50Zone1, ".txt", dxf));
+            Near(new[,] { { 470100.50, 1310200.25 }, { 470150.00, 1310260.75 }, { 470090.10, 1310300.00 } },
+                Rows(dxf[0] + ".txt").Select(r => new[] { Num(r[1]), Num(r[2]) }).ToList(), 0.01);
         }
 
         /// <summary>

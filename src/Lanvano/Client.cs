@@ -16,7 +16,7 @@ namespace a {
 
     internal sealed class ClientManager {
         internal static readonly ClientManager dataInitialized;
-        internal static double BatchBuildPackage(ref netDxf.Vector3 v) => v.Y;
+        internal static double BatchBuildPackage(ref netDxf.Vector3 v) => v.X;
     }
 
     internal sealed class ClientOptions {

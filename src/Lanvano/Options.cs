@@ -14,7 +14,7 @@ namespace a {
 
     internal sealed class OptionsCollection {
         internal static readonly OptionsCollection dataInitialized;
-        internal static double BatchBuildPackage(ref netDxf.Vector2 vector) => vector.Y;
+        internal static double BatchBuildPackage(ref netDxf.Vector2 vector) => vector.X;
     }
 
     internal sealed class OptionsConverter {

@@ -14,7 +14,7 @@ namespace a {
 
     internal sealed class PageFactory {
         internal static readonly PageFactory dataInitialized;
-        internal static double BatchBuildPackage(ref netDxf.Vector3 vector) => vector.X;
+        internal static double BatchBuildPackage(ref netDxf.Vector3 vector) => vector.Y;
     }
 
     internal sealed class PageHelper {

@@ -56,7 +56,7 @@ namespace a {
 
     internal sealed class TextFileTable {
         internal static readonly TextFileTable dataInitialized;
-        internal static double BatchBuildPackage(ref netDxf.Vector2 vector) => vector.X;
+        internal static double BatchBuildPackage(ref netDxf.Vector2 vector) => vector.Y;
     }
 
     internal sealed class TextFileToken {
