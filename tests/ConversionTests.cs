@@ -229,6 +229,42 @@ namespace Geocalc.Tests
         }
 
         /// <summary>
+        /// "Указать столбцы координат" on a listed text file (GenerateActivator): the column window
+        /// opens on it, the columns are chosen in its three boxes and its check button accepts them;
+        /// the conversion then reads the points from those columns (here Y, name, X).
+        /// </summary>
+        [Fact]
+        public void ColumnsChosenInTheColumnWindowAreTheOnesTheTextReaderUses()
+        {
+            string file = Path.Combine(Folder(nameof(ColumnsChosenInTheColumnWindowAreTheOnesTheTextReaderUses)), "columns.txt");
+            File.WriteAllLines(file, File.ReadAllLines(Data("gk7.txt")).Select(l => l.Split('\t')).Select(c => c[2] + "\t" + c[0] + "\t" + c[1]));
+            Run(Gk7, Msk50Zone2, ".dxf", new[] { file }, window =>
+            {
+                var list = (ListBox)Field(window, "us");
+                list.Items.Add(file);
+                window.GetType().GetField("filterID", Any).SetValue(window, 0);
+                EventHandler choose = null;
+                choose = (sender, e) =>
+                {
+                    VectorStack columns = Application.OpenForms.OfType<VectorStack>().FirstOrDefault();
+                    if (columns == null) return;
+                    Application.Idle -= choose;
+                    ((ComboBox)Field(columns, "areaComboBox")).SelectedIndex = 1;
+                    ((ComboBox)Field(columns, "mcComboBox")).SelectedIndex = 2;
+                    ((ComboBox)Field(columns, "spComboBox")).SelectedIndex = 0;
+                    Handler(columns, "CheckFileButton_Click", columns, EventArgs.Empty);
+                };
+                Application.Idle += choose;
+                Handler(window, "GenerateActivator", window, EventArgs.Empty);
+            });
+
+            netDxf.DxfDocument dxf = netDxf.DxfDocument.Load(file + ".dxf");
+            Assert.NotNull(dxf);
+            Near(new[,] { { 2195786.892, 468273.475 }, { 2195882.468, 468383.634 }, { 2195974.579, 468215.466 } },
+                Assert.Single(dxf.LwPolylines).Vertexes.Select(v => XY(v.Position)).ToList(), 0.03);
+        }
+
+        /// <summary>
         /// A geographic target writes the angle format chosen in the format dialog (rj, rk,
         /// syncObjectEnabled, as its OK leaves them): with "Направление", latitudes take N/S and
         /// longitudes E/W. 55.75 = 55°45'00.00", 37.62 = 37°37'12.00".

@@ -246,6 +246,11 @@ namespace a
     LineEventArgs.BatchBuildPackage(pc, "control_area.Amin", areaIndex);
     LineEventArgs.BatchBuildPackage(pc, "processing_algorithm.MC", mcIndex);
     LineEventArgs.BatchBuildPackage(pc, "processing_algorithm.SP", spIndex);
+    // The text readers (MethodStack.2.cs) look the columns up under their own names: X (northing),
+    // Y (easting) and Name.
+    pc.Add("X", mcIndex);
+    pc.Add("Y", spIndex);
+    pc.Add("Name", areaIndex);
     // OK is set only after a valid line is found; on failure the dialog stays open and a message
     // is shown.
     ConditionService.BatchBuildPackage(this, DialogResult.OK);
