@@ -75,6 +75,39 @@ namespace Geocalc.Tests
         }
 
         /// <summary>
+        /// The window as shown on screen: the pairs loaded through "Загрузить..." (its open
+        /// button, the file dialog answered), then a point's check box cleared. The grid's
+        /// value-changed handler recalculates the key, which writes the grid again; it must end,
+        /// with the point left out of the spread of the reference points.
+        /// </summary>
+        [Fact]
+        public void ClearingAPointInTheShownWindowRecalculatesTheKeyWithoutIt()
+        {
+            string before = null, after = null;
+            Ui.OnSta(() =>
+            {
+                Assert.True(Behind.Start());
+                MethodStack.qm = ConfigFactory.BatchBuildPackage(3);
+                using (var window = new SymbolHelper())
+                {
+                    window.Show();
+                    Application.DoEvents();
+                    Ui.FileDialog(Ui.Get<OpenFileDialog>(window, "openFileDialog"), Data("key_pairs.txt"));
+                    Ui.Press(window, "BatchBuildPackage");
+                    var points = Ui.Get<DataGridView>(window, "pointsGrid");
+                    Assert.Equal(4, points.Rows.Count);
+                    before = Ui.Get<TextBox>(window, "spreadTextBox").Text;
+                    points.CurrentCell = points.Rows[0].Cells[0]; // a click makes the cell current
+                    points.Rows[0].Cells[0].Value = false;
+                    after = Ui.Get<TextBox>(window, "spreadTextBox").Text;
+                }
+            });
+            // Side 2 spans 675282..691972 by 1289520..1317769; without point 1, 677511..691972 by 1295824..1317769.
+            Assert.Equal(Math.Sqrt(16690.3615 * 16690.3615 + 28248.7762 * 28248.7762), Ui.Num(before), 3);
+            Assert.Equal(Math.Sqrt(14460.953 * 14460.953 + 21945.0874 * 21945.0874), Ui.Num(after), 3);
+        }
+
+        /// <summary>
         /// The table's text layout: a header line, then name TAB X1 TAB Y1 TAB X2 TAB Y2. Reading
         /// skips the header and a line whose coordinates are not numbers and numbers an unnamed
         /// point by its row; saving writes the same layout, which reads back to the same table;

@@ -42,7 +42,8 @@ namespace a {
 
     internal sealed class ControlList {
         internal static readonly ControlList dataInitialized;
-        internal static void BatchBuildPackage(System.Windows.Forms.DataGridViewCell c, object v) => c.Value = v;
+        // .NET raises CellValueChanged only when the value differs; mono raises it on every write.
+        internal static void BatchBuildPackage(System.Windows.Forms.DataGridViewCell c, object v) { if (!Equals(c.Value, v)) c.Value = v; }
     }
 
     internal sealed class ControlLoader {

@@ -23,7 +23,16 @@ namespace a {
 
     internal sealed class WindowInfo {
         internal static readonly WindowInfo dataInitialized;
-        internal static int BatchBuildPackage(DataGridViewRowCollection rows) => rows.Add();
+        // mono makes the first cell current when a row is added to a shown grid that has none; .NET
+        // does not while rows are being added, and the callers' "no current cell" guards rely on it.
+        internal static int BatchBuildPackage(DataGridViewRowCollection rows)
+        {
+            bool none = rows.Count == 0 || rows[0].DataGridView.CurrentCell == null;
+            int index = rows.Add();
+            DataGridView grid = rows[index].DataGridView;
+            if (none && grid.CurrentCell != null) grid.CurrentCell = null;
+            return index;
+        }
     }
 
     internal sealed class WindowInvoker {
