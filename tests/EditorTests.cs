@@ -334,6 +334,49 @@ namespace Geocalc.Tests
         }
 
         /// <summary>
+        /// "Применить" on the user systems tab (DisconnectLine): the saved СК-42 zone 7 system with
+        /// B0 = N 00 00 00.00 is applied without a message, and an out-of-range B0 (95°) is refused
+        /// with the parser's message and the editor's own, leaving the settings unchanged.
+        /// </summary>
+        [Fact]
+        public void SystemEditorApplyAcceptsLatitudeZeroAndRefusesAnInvalidLatitude()
+        {
+            var boxes = new List<int>();
+            var applied = new List<bool>();
+            Ui.OnSta(() =>
+            {
+                Assert.True(Behind.Start());
+                using (var editor = new ImageToken())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    int shown = 0;
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            shown++;
+                            box.Close();
+                        }
+                    };
+                    timer.Start();
+                    editor.tabControl.SelectedIndex = 1;
+                    editor.savedComboBox.SelectedIndex = 0;
+                    foreach (string latitude in new[] { "N 00 00 00.00", "N 95 00 00.00" })
+                    {
+                        editor.angleTextBox1.Text = latitude;
+                        shown = 0;
+                        MethodToken.dm = false;
+                        Ui.Press(editor, "DisconnectLine");
+                        boxes.Add(shown);
+                        applied.Add(MethodToken.dm);
+                    }
+                }
+            });
+            Assert.Equal(new[] { 0, 2 }, boxes);
+            Assert.Equal(new[] { true, false }, applied);
+        }
+
+        /// <summary>
         /// The test calculator (PathStack) opened from the zones tab with МСК-50 zone 2 (СК-42,
         /// lon0 38°29', FE 2 250 000, FN -5 712 900.566). cs2cs +ellps=krass +proj=tmerc:
         /// 55°45'N 37°37'E -> X 468276.0857, Y 2195577.5807; X 470000, Y 2196000 ->
