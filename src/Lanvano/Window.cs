@@ -23,14 +23,24 @@ namespace a {
 
     internal sealed class WindowInfo {
         internal static readonly WindowInfo dataInitialized;
-        // mono makes the first cell current when a row is added to a shown grid that has none; .NET
-        // does not while rows are being added, and the callers' "no current cell" guards rely on it.
+        // mono makes the first cell current as soon as a row is added to a shown grid that has none;
+        // .NET does so only once the grid is laid out again, after the handler that adds the rows.
+        // The callers' "no current cell" guards rely on that order.
         internal static int BatchBuildPackage(DataGridViewRowCollection rows)
         {
             bool none = rows.Count == 0 || rows[0].DataGridView.CurrentCell == null;
             int index = rows.Add();
             DataGridView grid = rows[index].DataGridView;
-            if (none && grid.CurrentCell != null) grid.CurrentCell = null;
+            if (none && grid.CurrentCell != null)
+            {
+                grid.CurrentCell = null;
+                grid.BeginInvoke(new Action(() =>
+                {
+                    if (grid.CurrentCell == null && grid.RowCount > 0)
+                        foreach (DataGridViewCell cell in grid.Rows[0].Cells)
+                            if (cell.Visible) { grid.CurrentCell = cell; break; }
+                }));
+            }
             return index;
         }
     }
