@@ -287,9 +287,9 @@ namespace a
                             lst = BatchBuildPackage(lst, qz);
                         }
 
-                        // This branch tests k2.cy even though qv.ds is null here, so k2 still
-                        // holds its default value at this point.
-                        if (ViewInfo.BatchBuildPackage(k2.cy, ServerFactory.BatchBuildPackage(15838)))
+                        // This branch tests k1.cy, which is set here because qu.ds is not
+                        // null.
+                        if (ViewInfo.BatchBuildPackage(k1.cy, ServerFactory.BatchBuildPackage(15838)))
                         {
                             MemorySet.BatchBuildPackage(sb, MethodCollection.BatchBuildPackage(ref lst.dataInitialized, ServerFactory.BatchBuildPackage(12802)));
                             MemorySet.BatchBuildPackage(sc, MethodCollection.BatchBuildPackage(ref lst.filterHeader, ServerFactory.BatchBuildPackage(12802)));
