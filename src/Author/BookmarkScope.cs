@@ -620,7 +620,7 @@ namespace a
                 {
                     if (loading)
                     {
-                        GroupSettings.BatchBuildPackage(dictionary, attributeHandler, current);
+                        GroupSettings.BatchBuildPackage(dictionary, BuilderQueue.aew(attributeHandler), current);
                     }
                 }
             }
