@@ -488,12 +488,15 @@ namespace a
 			// example, with a minimum of 100 and a maximum of 300 and a divisor of 2, the centre
 			// is 200. The view must be set after all drawing, because the extents grow with every
 			// point.
+			if (pmAnchorShort != null)
+			{
 			ConditionSettings.BatchBuildPackage(currentView, new netDxf.Vector3((StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31279)) + StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31288))) / TemplateStack.acj(21948), (StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31297)) +
 				StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31306))) / TemplateStack.acj(21956), TemplateStack.acj(21964)));
 			// The view height and width are the spans between maximum and minimum, so the whole
 			// plotted area fits the view.
 			ConditionInfo.BatchBuildPackage(currentView, StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31297)) - StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31306)));
 			RegistryService.BatchBuildPackage(currentView, StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31279)) - StreamManager.BatchBuildPackage(pmAnchorShort, ServerFactory.BatchBuildPackage(31288)));
+			}
 			NodeOptions.BatchBuildPackage(currentView, (netDxf.Tables.ViewMode)TemplateStack.BatchBuildPackage(21972));
 
 			// Сохранить
