@@ -138,6 +138,8 @@ namespace a
             // Replaces any earlier load instead of appending to it.
             firstTracks = TreeNodeAttribute.BatchBuildPackage();
             secondTracks = TreeNodeAttribute.BatchBuildPackage();
+            ConfigInvoker.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid));
+            ConfigInvoker.BatchBuildPackage(FunctionLoader.BatchBuildPackage(tracksGrid));
             // Shared across files so that track names keep counting from one file to the next.
             int trackNumber = TemplateStack.BatchBuildPackage(10532);
             BitmapAttribute.aey();
@@ -1399,6 +1401,7 @@ namespace a
                 // The previous selection is found again by name, since its row index may have
                 // changed.
                 if (ViewSite.BatchBuildPackage(tracksGrid) != EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(tracksGrid), selectedIndex)), TemplateStack.BatchBuildPackage(12008))) AspectProvider.BatchBuildPackage(tracksGrid, EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(tracksGrid), selectedIndex)), TemplateStack.BatchBuildPackage(12012)));
+                selectedRow = selectedIndex;
                 PageStack.BatchBuildPackage(tracksGrid);
             }
             #endregion
