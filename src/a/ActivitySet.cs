@@ -180,6 +180,13 @@ namespace a
             string info = "";
             XmlDocument document = WindowSite.BatchBuildPackage();
 
+            // Numbers already listed in the grid are gathered first, so they are not added again.
+            foreach (DataGridViewRow row in FunctionLoader.BatchBuildPackage(grid))
+            {
+                DataGridViewCell cell = EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(1748));
+                Addin.BatchBuildPackage(numbers, QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(cell)));
+            }
+
             foreach (string file in files)
             {
                 MemoryLoader.BatchBuildPackage(document, file);
@@ -273,8 +280,8 @@ namespace a
                             }
                         }
 
-                        // numbers holds only the numbers added during this call, so duplicates are
-                        // skipped within one load.
+                        // numbers holds the numbers already in the grid and those added during this
+                        // call, so duplicates are skipped.
                         if (!PcitureLayout.BatchBuildPackage(numbers, number))
                         {
                             WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid));
@@ -290,14 +297,6 @@ namespace a
                         }
                     }
                 }
-            }
-
-            // This fills numbers from the grid after the rows are added. The list is local, so the
-            // result is discarded when the method returns.
-            foreach (DataGridViewRow row in FunctionLoader.BatchBuildPackage(grid))
-            {
-                DataGridViewCell cell = EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(1748));
-                Addin.BatchBuildPackage(numbers, QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(cell)));
             }
         }
 
@@ -838,7 +837,7 @@ namespace a
             // row. Otherwise the user gets a message and the run stops.
             if (QueueQueue.BatchBuildPackage(selectedStreams) > TemplateStack.BatchBuildPackage(2268))
             {
-                this.BatchBuildPackage(ay);
+                this.BatchBuildPackage(selectedStreams);
             }
             else
             {
@@ -849,7 +848,7 @@ namespace a
             // The coordinate pair of each line is swapped through text formatting. The old
             // dataInitialized value, minus a fixed offset, becomes filterHeader. This runs once
             // per call, so running it again changes the data again.
-            foreach (BuilderStream stream in ay)
+            foreach (BuilderStream stream in selectedStreams)
             {
                 foreach (DatabaseLayout layout in stream.zy)
                 {
@@ -899,7 +898,7 @@ namespace a
                     BatchBuildPackage(node, ref path);
                     string number = BuilderQueue.aew(path);
 
-                    if (NetworkStream.BatchBuildPackage(found, number))
+                    if (PcitureLayout.BatchBuildPackage(groups[file], number))
                     {
                         DriveHelper.BatchBuildPackage(matchedNodes, node);
                     }
