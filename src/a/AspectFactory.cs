@@ -524,15 +524,14 @@ namespace a
                 return;
             }
             // Drops source parcels that found no target partner so both sets cover the same
-            // objects. Index 0 is never removed, and the i-- then i++ keeps i at the same slot
-            // after a removal.
+            // objects. The i-- then i++ keeps i at the same slot after a removal.
             if (list3.Count > 0)
             {
-                int i = 1;
+                int i = 0;
                 while (i < list.Count)
                 {
                     BuilderStream builderStream2 = list[i];
-                    if (list3.Contains(builderStream2.zv))
+                    if (list3.Contains(builderStream2.zv) && !list2.Exists(p => p.zv == builderStream2.zv))
                     {
                         list.RemoveAt(i);
                         i--;
