@@ -255,9 +255,9 @@ namespace a {
             if(ViewInfo.BatchBuildPackage(MenuAttribute.BatchBuildPackage(QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14280)))), ServerFactory.BatchBuildPackage(217), ""), "")) {
                string prefix = name;
                int number = row + TemplateStack.BatchBuildPackage(14284);
-               name = ServerResolver.BatchBuildPackage(prefix, AspectStream.BatchBuildPackage(ref number), ServerFactory.BatchBuildPackage(2820));
+               name = FormConverter.BatchBuildPackage(prefix, AspectStream.BatchBuildPackage(ref number));
             } else {
-               name = ServerResolver.BatchBuildPackage(name, QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14288)))), ServerFactory.BatchBuildPackage(2820));
+               name = FormConverter.BatchBuildPackage(name, QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14288)))));
             }
 
             LineLoader firstPoint = new LineLoader {
