@@ -234,9 +234,9 @@ namespace a
 
             /// <summary>
             /// Collects digits and '.' from the first digit on. 'e' and '/' are kept only after a
-            /// digit, and the number ends at the next other character. Leading non-digits such as a
-            /// minus sign are skipped, so "-3.5" gives 3.5. Malformed runs such as "1.2.3" make
-            /// double.Parse throw FormatException.
+            /// digit, and the number ends at the next other character. Leading non-digits are
+            /// skipped, but a minus sign just before the first digit is kept, so "-3.5" gives -3.5.
+            /// Malformed runs such as "1.2.3" make double.Parse throw FormatException.
             /// </summary>
             private double ParseNumber(string value)
             {
@@ -250,6 +250,7 @@ namespace a
                     symbol = source[index];
                     if (char.IsDigit(symbol) || symbol == '.')
                     {
+                        if (!started && index > 0 && source[index - 1] == '-') number = "-";
                         number = string.Concat(number, symbol);
                         started = true;
                     }
