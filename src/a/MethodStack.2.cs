@@ -188,10 +188,9 @@ namespace a
                     string[] separators = new string[TemplateStack.BatchBuildPackage(18972)];
                     separators[TemplateStack.BatchBuildPackage(18976)] = ServerFactory.BatchBuildPackage(2820);
                     parts = EditorList.BatchBuildPackage(text, separators, (StringSplitOptions)TemplateStack.BatchBuildPackage(18980));
-                    // Lines with too few fields end the current contour instead of failing. Lines
-                    // with enough fields can still throw when a configured column index is beyond
-                    // the field count.
-                    if (parts.Length >= TemplateStack.BatchBuildPackage(18984))
+                    // Lines with too few fields, or fewer than a configured column index needs, end
+                    // the current contour instead of failing.
+                    if (parts.Length >= TemplateStack.BatchBuildPackage(18984) && parts.Length > Math.Max(firstColumn, Math.Max(secondColumn, nameColumn)))
                     {
                         StoreAttribute first = null, second = null;
                         if (useColumns)
@@ -332,7 +331,7 @@ namespace a
                         parts = EditorList.BatchBuildPackage(text, separators, (StringSplitOptions)TemplateStack.BatchBuildPackage(19072));
                         // Both fields must pass the check before conversion. Lines that fail, such
                         // as headers, are written out unchanged.
-                        if (OptionsList.BatchBuildPackage(parts[secondColumn]))
+                        if (parts.Length > Math.Max(firstColumn, secondColumn) && OptionsList.BatchBuildPackage(parts[secondColumn]))
                         {
                             if (OptionsList.BatchBuildPackage(parts[firstColumn]))
                             {
