@@ -94,7 +94,7 @@ try
     {
         for (var i = 4; i < num; i++)
         {
-            iLGenerator.Emit(OpCodes.Ldarg_S, i);
+            iLGenerator.Emit(OpCodes.Ldarg_S, (byte)i);
         }
     }
 
@@ -102,7 +102,7 @@ try
     iLGenerator.Emit(OpCodes.Ret);
     // This throws if the field's target type does not match the emitted signature. The empty catch
     // then leaves that field unset and moves on to the next one.
-    var @delegate = dynamicMethod.CreateDelegate(fetchTargetType);
+    var @delegate = dynamicMethod.CreateDelegate(field.FieldType);
     field.SetValue(null, @delegate);
 }
 catch (Exception)
