@@ -14,7 +14,7 @@ namespace a
             try
             {
                 byte[] buffer = new byte[9];
-                System.IO.FileStream stream = System.IO.File.Open(path, System.IO.FileMode.Open);
+                System.IO.FileStream stream = System.IO.File.Open(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite | System.IO.FileShare.Delete);
                 try
                 {
                     int read = stream.Read(buffer, 0, buffer.Length);
