@@ -33,7 +33,7 @@ namespace a {
 
     internal sealed class AssistantSettings {
         internal static readonly AssistantSettings dataInitialized;
-        internal static string BatchBuildPackage(ref KeyValuePair<string, string> pair) => pair.Value;
+        internal static string BatchBuildPackage(ref KeyValuePair<string, string> pair) => pair.Key;
     }
 
     internal sealed class AssistantSite {

@@ -718,7 +718,7 @@ namespace a
                     string rawName = "";
                     ActivitySet.BatchBuildPackage(xmlNode, ref rawName);
                     string item = BuilderQueue.aew(rawName);
-                    if (NetworkStream.BatchBuildPackage(selected, item))
+                    if (PcitureLayout.BatchBuildPackage(namesByFile[file], item))
                     {
                         DriveHelper.BatchBuildPackage(nodes, xmlNode);
                     }
