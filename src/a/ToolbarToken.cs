@@ -163,6 +163,7 @@ namespace a
                         continue;
                     }
                 }
+                nv = true;
             }
             if (VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(formatComboBox)) > 0)
             {
@@ -229,7 +230,7 @@ namespace a
         {
             if (nv)
             {
-                if (ActionType.BatchBuildPackage(pointsListBox) > 0)
+                if (ActionType.BatchBuildPackage(pointsListBox) >= 0)
                 {
                     DialogScope.BatchBuildPackage(sourceDataGroupBox, true);
                     // Fields are blanked first so that values from a previously selected point do
