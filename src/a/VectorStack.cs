@@ -218,7 +218,11 @@ namespace a
       separators[0] = "\t";
       fields = EditorList.BatchBuildPackage(source, separators, StringSplitOptions.RemoveEmptyEntries);
       // Each non-comment line is indexed by the saved combo positions, so a line with fewer
-      // tab-separated fields than the chosen index throws rather than being skipped.
+      // tab-separated fields than the chosen index is skipped, as is any line when a combo has no choice.
+      if (mcIndex < 0 || spIndex < 0 || fields.Length <= mcIndex || fields.Length <= spIndex)
+      {
+       continue;
+      }
       mcValue = new StoreAttribute(fields[mcIndex]);
       spValue = new StoreAttribute(fields[spIndex]);
       // Acceptance needs just one line where both the MC and SP fields parse; the Amin column is
@@ -250,7 +254,8 @@ namespace a
     // Y (easting) and Name.
     pc.Add("X", mcIndex);
     pc.Add("Y", spIndex);
-    pc.Add("Name", areaIndex);
+    // With no Amin choice the name stays in the readers' default column 0.
+    pc.Add("Name", Math.Max(areaIndex, 0));
     // OK is set only after a valid line is found; on failure the dialog stays open and a message
     // is shown.
     ConditionService.BatchBuildPackage(this, DialogResult.OK);
