@@ -532,6 +532,8 @@ namespace a
                 stream = StreamProvider.BatchBuildPackage(response);
                 reader = AddinService.BatchBuildPackage(stream);
                 result = TemplateScope.BatchBuildPackage(reader);
+                DiskOptions.BatchBuildPackage(reader);
+                DiskOptions.BatchBuildPackage(response);
                 return result;
             }
             catch (Exception ex)

@@ -199,6 +199,21 @@ namespace a
             {
                 return false;
             }
+            finally
+            {
+                if (readStream != null)
+                {
+                    readStream.Close();
+                }
+                if (resStream != null)
+                {
+                    resStream.Close();
+                }
+                if (myWebResponse != null)
+                {
+                    myWebResponse.Close();
+                }
+            }
             return false;
         }
         /// <summary>
