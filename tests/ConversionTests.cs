@@ -185,6 +185,7 @@ namespace Geocalc.Tests
         public void TextIsRecalculatedInPlaceFromGaussKrugerZone7ToMsk50Zone2()
         {
             string[] txt = Inputs(new[] { "gk7.txt" });
+            File.AppendAllText(txt[0], "\r\n"); // a blank last line is copied as it stands
             Assert.Equal(new[] { txt[0] + ".txt" }, Run(Gk7, Msk50Zone2, ".txt", txt));
 
             // The header and the names stay; X (northing) and Y (easting) as cs2cs gives them.

@@ -100,6 +100,14 @@ namespace Geocalc.Tests
                     points.CurrentCell = points.Rows[0].Cells[0]; // a click makes the cell current
                     points.Rows[0].Cells[0].Value = false;
                     after = Ui.Get<TextBox>(window, "spreadTextBox").Text;
+
+                    // A file with no pair then leaves no rows behind for the emptied tracks.
+                    string header = Ui.Temp("header.txt");
+                    File.WriteAllText(header, "Имя\tX1\tY1\tX2\tY2\n");
+                    Ui.FileDialog(Ui.Get<OpenFileDialog>(window, "openFileDialog"), header);
+                    Ui.Press(window, "BatchBuildPackage");
+                    File.Delete(header);
+                    Assert.Equal(0, points.Rows.Count + Ui.Get<DataGridView>(window, "tracksGrid").Rows.Count);
                 }
             });
             // Side 2 spans 675282..691972 by 1289520..1317769; without point 1, 677511..691972 by 1295824..1317769.
@@ -152,6 +160,7 @@ namespace Geocalc.Tests
             List<LineLoader> side2 = Assert.Single(Assert.Single(second).zy).dataInitialized;
             Assert.Equal(new[] { 1.5, 2.5, 10, 20, 5, 6 }, side1.SelectMany(p => new[] { p.dataInitialized, p.filterHeader }));
             Assert.Equal(new[] { 3.5, 4.5, 30, 40, 7, 8 }, side2.SelectMany(p => new[] { p.dataInitialized, p.filterHeader }));
+            Assert.All(new[] { side1, side2 }, side => Assert.Equal(new[] { "A", "2", "C" }, side.Select(p => p.zq)));
         }
     }
 }

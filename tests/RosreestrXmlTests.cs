@@ -50,7 +50,9 @@ namespace Geocalc.Tests
                 Run(window, "BatchBuildPackage", typeof(EventArgs), window, EventArgs.Empty); // Load
                 var grid = (DataGridView)Field(window, "filesGrid");
                 var args = new object[] { new[] { Sample }, grid };
-                typeof(ActivitySet).GetMethod("BatchBuildPackage", Any, null, new[] { typeof(string[]), typeof(DataGridView).MakeByRefType() }, null).Invoke(null, args);
+                var load = typeof(ActivitySet).GetMethod("BatchBuildPackage", Any, null, new[] { typeof(string[]), typeof(DataGridView).MakeByRefType() }, null);
+                load.Invoke(null, args);
+                load.Invoke(null, args); // the same file again adds no row
                 DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
                 Assert.Equal(new[] { "False", Number, "2000", Sample }, Cells(row).Take(4));
 
