@@ -334,6 +334,39 @@ namespace Geocalc.Tests
         }
 
         /// <summary>
+        /// "Импорт" on the user systems tab (DisposeMethod): the file's points listed by the import
+        /// window (ToolbarToken), the first one chosen and OK; its two values fill the angle boxes.
+        /// </summary>
+        [Fact]
+        public void SystemEditorImportFillsTheAngleBoxesFromTheChosenPoint()
+        {
+            string file = Ui.Temp("import.txt");
+            File.WriteAllLines(file, new[] { "", "x", "x", "x", "x", "line_yx:GEOline_interval:",
+                "pt 1: 55.75\t37.62", "pt 2: 55.76\t37.63", "pt 3: 55.77\t37.64", "pt 4: 55.78\t37.65" });
+            string[] shown = null, names = null;
+            Ui.OnSta(() =>
+            {
+                Assert.True(Behind.Start());
+                using (var editor = new ImageToken())
+                {
+                    Ui.FileDialog(Ui.Get<OpenFileDialog>(editor, "openFileDialog"), file);
+                    Ui.WhenShown<ToolbarToken>(import =>
+                    {
+                        var list = Ui.Get<ListBox>(import, "pointsListBox");
+                        names = list.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                        list.SelectedIndex = 0;
+                        Ui.Press(import, "OnOkClick");
+                    });
+                    Ui.Press(editor, "DisposeMethod");
+                    shown = new[] { editor.angleTextBox2.Text, editor.angleTextBox1.Text };
+                }
+            });
+            File.Delete(file);
+            Assert.Equal(new[] { "1", "2", "3", "4" }, names);
+            Assert.Equal(new[] { "55.75", "37.62" }, shown);
+        }
+
+        /// <summary>
         /// "Применить" on the user systems tab (DisconnectLine): the saved СК-42 zone 7 system with
         /// B0 = N 00 00 00.00 is applied without a message, and an out-of-range B0 (95°) is refused
         /// with the parser's message and the editor's own, leaving the settings unchanged.
