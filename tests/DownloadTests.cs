@@ -84,7 +84,7 @@ namespace Geocalc.Tests
         }
 
         /// <summary>
-        /// The paged batch lookup (ViewList over the static lookup of MethodStack.5, as MemoryLayout
+        /// The paged batch lookup (ViewList over the static lookup of MethodStack.MapLookup, as MemoryLayout
         /// and ael use it), two numbers a page: each found parcel carries its number and attributes,
         /// and its extent's centre. A parcel with status 07 is left out; numbers the map lacks are
         /// simply not found (a page of only unknown numbers is split and asked again), with no
@@ -120,7 +120,7 @@ namespace Geocalc.Tests
 
         /// <summary>
         /// A quarter by its number (ael): its ring comes from the quarter query (JSON, no map
-        /// image). Saved through MethodStack.8 (as the tz worker saves its results) as text (aeg)
+        /// image). Saved through MethodStack.Conversion (as the tz worker saves its results) as text (aeg)
         /// and as DXF (aeh), recalculated from the map's Web Mercator (the service system, added
         /// as a user system and chosen as source) into UTM zone 37. Expected: cs2cs EPSG:3857
         /// EPSG:32637 of the quarter's ring in parcels.json (X = northing, Y = easting); within

@@ -168,7 +168,7 @@ namespace Geocalc.Tests
             // The login the sync window stored.
             Settings("Server/Login").InnerText = "demo";
             Settings("Server/Password").InnerText = "demo";
-            // MethodStack.11.cs: the download worker's first steps.
+            // MethodStack.Workers.cs: the download worker's first steps.
             Assert.True(XmlFileSerializer.BatchBuildPackage());
             Assert.True(XmlFileSerializer.DetachTemplate());
         });

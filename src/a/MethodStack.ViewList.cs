@@ -9,7 +9,7 @@ namespace a
         /// <summary>
         /// The paged batch lookup: the numbers are taken page by page (pageSize numbers a page,
         /// starting with page firstPage) and each page goes through the static batch lookup of
-        /// MethodStack.5, with its retry and split rules. Between pages the worker is asked about
+        /// MethodStack.MapLookup, with its retry and split rules. Between pages the worker is asked about
         /// cancellation, and the owner window, when there is one, shows "found/numbers" in vs.
         /// </summary>
         internal sealed class ViewList

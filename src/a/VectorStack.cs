@@ -250,8 +250,8 @@ namespace a
     LineEventArgs.BatchBuildPackage(pc, "control_area.Amin", areaIndex);
     LineEventArgs.BatchBuildPackage(pc, "processing_algorithm.MC", mcIndex);
     LineEventArgs.BatchBuildPackage(pc, "processing_algorithm.SP", spIndex);
-    // The text readers (MethodStack.2.cs) look the columns up under their own names: X (northing),
-    // Y (easting) and Name.
+    // The text readers (MethodStack.KmlAndText.cs) look the columns up under their own names:
+    // X (northing), Y (easting) and Name.
     pc.Add("X", mcIndex);
     pc.Add("Y", spIndex);
     // With no Amin choice the name stays in the readers' default column 0.

@@ -626,7 +626,7 @@ EXPORT const char *GetUU_(void)
  *   MS/<1 if the number has 3 colons, else 2>/query?where=CAD_NUM%3D%27<number>%27
  *      &outFields=*&returnGeometry=true&f=json
  *   reply {"features":[{"attributes":{...},"geometry":{"rings":[...]}}]};
- *   MethodStack.7 turns "outFields=*" into "outFields=*&outSR=102100".
+ *   MethodStack.QuarterAndHttp turns "outFields=*" into "outFields=*&outSR=102100".
  *
  * GetAdressParam_(code, param):
  *   1  layer base: "MS/" (the caller appends a layer id; count and page requests)

@@ -1,9 +1,10 @@
 #!/usr/bin/env python3
 """
 pkk_server: a stand-in for Rosreestr's public cadastral map service (ПКК, pkk.rosreestr.ru), an
-ArcGIS-style REST MapServer, written from the program's callers: src/a/MethodStack.5.cs, .6, .7,
-MemoryLayout.cs, DriveLayout.cs, EditorType.cs, ActivitySet.cs and the addresses that the native
-stand-in (stubs/DinamicLibrary, GetAdress/GetAdressParam_) and the string table give. The real
+ArcGIS-style REST MapServer, written from the program's callers: src/a/MethodStack.MapLookup.cs,
+MethodStack.ParcelDownload.cs, MethodStack.QuarterAndHttp.cs, MemoryLayout.cs, DriveLayout.cs,
+EditorType.cs, ActivitySet.cs and the addresses that the native stand-in (stubs/DinamicLibrary,
+GetAdress/GetAdressParam_) and the string table give. The real
 service cannot be reached here.
 
 It serves the objects of a data file given at start (parcels, cadastral quarters and buildings:
