@@ -35,11 +35,11 @@ namespace a
             /// </summary>
             internal AssistantQueue(ref string text, double scale, TextFileQueue bounds)
             {
-                text = text.Replace(ao.Resources.TemplateBookmark, "");
-                text = text.Replace(ao.Resources.SolutionSerializer, "");
-                text = text.Replace(ao.Resources.SymbolStream, "");
-                text = text.Replace(ao.Resources.NameBase32, "");
-                text = text.Replace(ao.Resources.AssemblyStream, "");
+                text = text.Replace(ao.Resources.XmlDeclaration, "");
+                text = text.Replace(ao.Resources.VmlNamespace, "");
+                text = text.Replace(ao.Resources.VmlPrefixedNamespace, "");
+                text = text.Replace(ao.Resources.VmlPrefix, "");
+                text = text.Replace(ao.Resources.OfficePrefix, "");
                 XmlDocument document = new XmlDocument();
                 // With no resolver, external entities and DTDs in the document are not fetched
                 // while loading.
@@ -60,14 +60,14 @@ namespace a
                     if (node.NodeType == XmlNodeType.Element)
                     {
                         string size = "";
-                        if (node.Attributes[ao.Resources.AliasDesigner] != null)
-                            size = node.Attributes[ao.Resources.AliasDesigner].Value;
+                        if (node.Attributes[ao.Resources.CoordSizeAttribute] != null)
+                            size = node.Attributes[ao.Resources.CoordSizeAttribute].Value;
                         // Only a size attribute containing "=;" sets wl and wm. Otherwise they
                         // keep their earlier values, and a zero wl makes every coordinate below
                         // infinite or NaN.
                         if (size.Contains("=;"))
                         {
-                            size = size.Replace(ao.Resources.ejMg, "");
+                            size = size.Replace(ao.Resources.Semicolon, "");
                             string sizeText = size;
                             string[] parts = sizeText.Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
                             // parts[1] must exist, or this throws and the whole constructor fails.
@@ -78,14 +78,14 @@ namespace a
                         foreach (XmlNode shape in shapes)
                         {
                             BuilderStream item = new BuilderStream();
-                            if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TreeInvoker].Value != "\u006e")
+                            if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TitleAttribute].Value != "\u006e")
                             {
-                                string data = shape.Attributes[ao.Resources.ProjectDesigner].Value;
+                                string data = shape.Attributes[ao.Resources.PathAttribute].Value;
                                 string[] tokens = data.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                                 DatabaseLayout contour = null;
                                 for (int index = 0; index < tokens.Length; index++)
                                 {
-                                    if (tokens[index].ToUpper().Contains(ao.Resources.SymbolManager))
+                                    if (tokens[index].ToUpper().Contains(ao.Resources.MoveTo))
                                     {
                                         // A marker token starts a new contour. Point tokens met
                                         // before the first marker find contour still null and
@@ -117,15 +117,15 @@ namespace a
                                         index++;
                                     }
                                 }
-                                if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TreeInvoker].Value.Trim().Contains("Контур"))
+                                if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TitleAttribute].Value.Trim().Contains("Контур"))
                                 {
                                     dataInitialized.Add(item);
                                 }
-                                else if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TreeInvoker].Value.Trim().Contains("Вспомогательный"))
+                                else if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TitleAttribute].Value.Trim().Contains("Вспомогательный"))
                                 {
                                     container.Add(item);
                                 }
-                                else if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TreeInvoker].Value.Trim().Contains("Текст"))
+                                else if (shape.ParentNode.ParentNode.Attributes[ao.Resources.TitleAttribute].Value.Trim().Contains("Текст"))
                                 {
                                     filterHeader.Add(item);
                                 }

@@ -14,16 +14,16 @@ namespace a
         /// </summary>
         internal static class Resources
         {
-            internal const string TemplateBookmark = "<?xml version=\"1.0\" encoding=\"utf-8\"?>";
-            internal const string SolutionSerializer = " xmlns=\"urn:schemas-microsoft-com:vml\"";
-            internal const string SymbolStream = " xmlns:v=\"urn:schemas-microsoft-com:vml\"";
-            internal const string NameBase32 = "v:";
-            internal const string AssemblyStream = "o:";
-            internal const string AliasDesigner = "coordsize";
-            internal const string ejMg = ";";
-            internal const string TreeInvoker = "title";
-            internal const string ProjectDesigner = "path";
-            internal const string SymbolManager = "M";
+            internal const string XmlDeclaration = "<?xml version=\"1.0\" encoding=\"utf-8\"?>";
+            internal const string VmlNamespace = " xmlns=\"urn:schemas-microsoft-com:vml\"";
+            internal const string VmlPrefixedNamespace = " xmlns:v=\"urn:schemas-microsoft-com:vml\"";
+            internal const string VmlPrefix = "v:";
+            internal const string OfficePrefix = "o:";
+            internal const string CoordSizeAttribute = "coordsize";
+            internal const string Semicolon = ";";
+            internal const string TitleAttribute = "title";
+            internal const string PathAttribute = "path";
+            internal const string MoveTo = "M";
         }
     }
 }
