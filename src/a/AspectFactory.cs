@@ -215,27 +215,27 @@ namespace a
             {
                 if (!OptionsList.BatchBuildPackage(o.Text))
                 {
-                    DialogResult dialogResult = MessageBox.Show(ServerFactory.BatchBuildPackage(220));
+                    MessageBox.Show(ServerFactory.BatchBuildPackage(220));
                     return;
                 }
                 if (!OptionsList.BatchBuildPackage(n.Text))
                 {
-                    DialogResult dialogResult2 = MessageBox.Show(ServerFactory.BatchBuildPackage(287));
+                    MessageBox.Show(ServerFactory.BatchBuildPackage(287));
                     return;
                 }
                 if (!OptionsList.BatchBuildPackage(z.Text))
                 {
-                    DialogResult dialogResult3 = MessageBox.Show(ServerFactory.BatchBuildPackage(352));
+                    MessageBox.Show(ServerFactory.BatchBuildPackage(352));
                     return;
                 }
                 if (!OptionsList.BatchBuildPackage(aj.Text))
                 {
-                    DialogResult dialogResult4 = MessageBox.Show(ServerFactory.BatchBuildPackage(405));
+                    MessageBox.Show(ServerFactory.BatchBuildPackage(405));
                     return;
                 }
                 if (!OptionsList.BatchBuildPackage(ak.Text))
                 {
-                    DialogResult dialogResult5 = MessageBox.Show(ServerFactory.BatchBuildPackage(466));
+                    MessageBox.Show(ServerFactory.BatchBuildPackage(466));
                     return;
                 }
                 TemplateFactory.BatchBuildPackage(this);
@@ -262,11 +262,11 @@ namespace a
                     return;
                 }
             }
-            DialogResult dialogResult = MessageBox.Show(this, ServerFactory.BatchBuildPackage(529));
+            MessageBox.Show(this, ServerFactory.BatchBuildPackage(529));
         }
         private void BuildView(object d, EventArgs g)
         {
-            DialogResult dialogResult = MessageBox.Show(this, ServerFactory.BatchBuildPackage(592));
+            MessageBox.Show(this, ServerFactory.BatchBuildPackage(592));
         }
         /// <summary>
         /// Works out shift, scale ratios and the value shown in z from two source points and their
@@ -284,7 +284,7 @@ namespace a
             // are filled in elsewhere.
             if (matchCollection.Count < 2 || (matchCollection2.Count < 2 || (matchCollection3.Count < 2 || matchCollection4.Count < 2)))
             {
-                DialogResult dialogResult = MessageBox.Show(ServerFactory.BatchBuildPackage(2219));
+                MessageBox.Show(ServerFactory.BatchBuildPackage(2219));
                 return;
             }
             LineLoader lineLoader = new LineLoader();
@@ -473,7 +473,7 @@ namespace a
             }
             if (list.Count == 0)
             {
-                DialogResult dialogResult = MessageBox.Show(ServerFactory.BatchBuildPackage(2395));
+                MessageBox.Show(ServerFactory.BatchBuildPackage(2395));
                 return;
             }
             // Collects the source parcel names. The target pass removes each name it matches from
@@ -513,14 +513,14 @@ namespace a
             }
             if (list2.Count == 0)
             {
-                DialogResult dialogResult2 = MessageBox.Show(string.Concat(ServerFactory.BatchBuildPackage(2597), list[0].zv, ServerFactory.BatchBuildPackage(2694)));
+                MessageBox.Show(string.Concat(ServerFactory.BatchBuildPackage(2597), list[0].zv, ServerFactory.BatchBuildPackage(2694)));
                 return;
             }
             // Only the first matched target parcel is checked for content. A parcel with a name
             // but no points stops here.
             if (list2[0].zy.Count == 0)
             {
-                DialogResult dialogResult3 = MessageBox.Show(string.Concat(ServerFactory.BatchBuildPackage(2697), list[0].zv, ServerFactory.BatchBuildPackage(2694)));
+                MessageBox.Show(string.Concat(ServerFactory.BatchBuildPackage(2697), list[0].zv, ServerFactory.BatchBuildPackage(2694)));
                 return;
             }
             // Drops source parcels that found no target partner so both sets cover the same

@@ -83,7 +83,7 @@ namespace a {
                // A line with too few fields stops the load after a message. Rows added before it
                // stay in the grid and the remaining lines are not read.
                if(parts.Length < (int)TemplateStack.BatchBuildPackage(14100)) {
-                  DialogResult result = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21865));
+                  BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21865));
 
                   return;
                }
@@ -136,7 +136,7 @@ namespace a {
 
          // Saving an empty table only shows a message.
          if(XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid)) == 0) {
-            DialogResult result = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21928));
+            BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21928));
 
             return;
          }
@@ -152,7 +152,7 @@ namespace a {
             } catch {
                // On the first bad row a message is shown and that row's cell is made current, so
                // the user lands on the value to fix. Later rows are not checked.
-               DialogResult result = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21975));
+               BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21975));
 
                AspectProvider.BatchBuildPackage(pointsGrid, EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14196)));
 

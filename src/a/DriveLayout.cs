@@ -180,7 +180,7 @@ namespace a
 				{
 					// When retries run out, the message is the only trace of the failure. The
 					// method then returns whatever list held, which can be null.
-					DialogResult dialogResult = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
+					PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
 				}
 				else
 				{

@@ -289,7 +289,7 @@ namespace a
                 return;
             }
 
-            DialogResult dialogResult = BuilderInfo.BatchBuildPackage((this), ServerFactory.BatchBuildPackage(12823));
+            BuilderInfo.BatchBuildPackage((this), ServerFactory.BatchBuildPackage(12823));
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace a
         {
             PathStack configDictionary = new PathStack();
 
-            DialogResult dialogResult = ConnectionSettings.BatchBuildPackage(configDictionary, this);
+            ConnectionSettings.BatchBuildPackage(configDictionary, this);
         }
 
         private void DetachSelection(object sender, EventArgs e)
@@ -333,7 +333,7 @@ namespace a
             {
                 PathStack configDictionary = new PathStack();
 
-                DialogResult dialogResult = ConnectionSettings.BatchBuildPackage(configDictionary, this);
+                ConnectionSettings.BatchBuildPackage(configDictionary, this);
             }
             else
             {
@@ -414,7 +414,7 @@ namespace a
         {
             ToolbarSet configDictionary = new ToolbarSet();
 
-            DialogResult dialogResult = ConnectionSettings.BatchBuildPackage(configDictionary, this);
+            ConnectionSettings.BatchBuildPackage(configDictionary, this);
 
             if ((int)ContextProvider.BatchBuildPackage(configDictionary) == TemplateStack.BatchBuildPackage(4416))
             {
@@ -512,7 +512,7 @@ namespace a
                 // A parse result equal to the fixed sentinel value is treated as invalid input.
                 if (num == TemplateStack.acj(4472))
                 {
-                    DialogResult dialogResult = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13055));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13055));
                     return;
                 }
 
@@ -623,7 +623,7 @@ namespace a
                 ToolbarToken codeTemplate = new ToolbarToken();
                 codeTemplate.dataInitialized = DeploymentService.BatchBuildPackage(openFileDialog);
 
-                DialogResult dialogResult = ConnectionSettings.BatchBuildPackage(codeTemplate, this);
+                ConnectionSettings.BatchBuildPackage(codeTemplate, this);
 
                 // The angle format is reset before the imported text is written, so the angle
                 // boxes hold text in that format.
@@ -652,7 +652,7 @@ namespace a
         {
             if (ActionType.BatchBuildPackage(ellipsoidComboBox) < TemplateStack.BatchBuildPackage(4524))
             {
-                DialogResult dialogResult = BuilderInfo.BatchBuildPackage((this), ServerFactory.BatchBuildPackage(13423));
+                BuilderInfo.BatchBuildPackage((this), ServerFactory.BatchBuildPackage(13423));
                 return;
             }
 
@@ -709,7 +709,7 @@ namespace a
                     {
                         // Any error while building or writing the file is shown to the user
                         // instead of propagating.
-                        DialogResult dialogResult2 = BuilderInfo.BatchBuildPackage((this), ToolboxScope.BatchBuildPackage(ex));
+                        BuilderInfo.BatchBuildPackage((this), ToolboxScope.BatchBuildPackage(ex));
                     }
                 }
             }

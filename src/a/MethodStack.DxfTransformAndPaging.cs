@@ -366,7 +366,7 @@ namespace a
             {
                 if (attempt == TemplateStack.BatchBuildPackage(19768))
                 {
-                    DialogResult dr = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
                 }
                 else
                 {
@@ -461,7 +461,7 @@ namespace a
             {
                 if (attempt == TemplateStack.BatchBuildPackage(19860))
                 {
-                    DialogResult dr = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
                 }
                 else
                 {

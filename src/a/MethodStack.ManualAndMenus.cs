@@ -171,7 +171,7 @@ namespace a
                 }
                 else
                 {
-                    DialogResult res = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34344));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34344));
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace a
                 }
                 else
                 {
-                    DialogResult res = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34344));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34344));
                 }
             }
         }
@@ -624,14 +624,14 @@ namespace a
         /// </summary>
         private void BuildAssistant(object sender, EventArgs e)
         {
-            DialogResult dr = BuilderSite.FindAssistant(new Plugin());
+            BuilderSite.FindAssistant(new Plugin());
         }
         /// <summary>
         /// Выбрать файл 1-ой базовой дирекции
         /// </summary>
         private void ViewBuilder(object sender, EventArgs e)
         {
-            DialogResult dr = BuilderSite.FindAssistant(new ProjectOptions());
+            BuilderSite.FindAssistant(new ProjectOptions());
             // After the dialog closes, both lists are refreshed, whatever result the dialog
             // returned.
             this.FindAssistant(TemplateStack.BatchBuildPackage(24084) != 0);
@@ -642,7 +642,7 @@ namespace a
         /// </summary>
         private void ListView(object sender, EventArgs e)
         {
-            DialogResult dr = BuilderSite.FindAssistant(new ImageToken());
+            BuilderSite.FindAssistant(new ImageToken());
             this.FindAssistant(TemplateStack.BatchBuildPackage(24092) != 0);
             this.FindAssistant(TemplateStack.BatchBuildPackage(24096) != 0);
         }
@@ -678,7 +678,7 @@ namespace a
         /// </summary>
         private void ViewComponent(object sender, EventArgs e)
         {
-            DialogResult dr = ConnectionSettings.FindAssistant(new ActivityToken(), this);
+            ConnectionSettings.FindAssistant(new ActivityToken(), this);
         }
 
 
@@ -689,7 +689,7 @@ namespace a
         {
             // Both lists are refreshed afterwards, so any changed options take effect straight
             // away.
-            DialogResult dr = ConnectionSettings.FindAssistant(new AspectFactory(), this);
+            ConnectionSettings.FindAssistant(new AspectFactory(), this);
             this.FindAssistant(TemplateStack.BatchBuildPackage(24100) != 0);
             this.FindAssistant(TemplateStack.BatchBuildPackage(24104) != 0);
         }
@@ -767,14 +767,14 @@ namespace a
         private void PublishAssistant(object d, EventArgs g)
         {
             SymbolHelper f3 = new SymbolHelper();
-            DialogResult drf3 = ConnectionSettings.BatchBuildPackage(f3, this);
+            ConnectionSettings.BatchBuildPackage(f3, this);
         }
 
 
         private void CopyNode(object d, EventArgs g)
         {
             ContextHelper m1 = new ContextHelper();
-            DialogResult drm1 = ConnectionSettings.BatchBuildPackage(m1, this);
+            ConnectionSettings.BatchBuildPackage(m1, this);
             // The three values are taken from the dialog only when it closes with the expected
             // result. Otherwise the previous values are kept.
             if ((int)ContextProvider.BatchBuildPackage(m1) == TemplateStack.BatchBuildPackage(24144))
@@ -787,7 +787,7 @@ namespace a
         private void DeleteComponent(object d, EventArgs g)
         {
             ContextHelper t1 = new ContextHelper();
-            DialogResult drt1 = ConnectionSettings.BatchBuildPackage(t1, this);
+            ConnectionSettings.BatchBuildPackage(t1, this);
             // This follows the same pattern as the previous handler, but the results are stored in
             // rl, rm and captionDisposed.
             if ((int)ContextProvider.BatchBuildPackage(t1) == TemplateStack.BatchBuildPackage(24148))

@@ -333,11 +333,11 @@ namespace a
                 // failed. The returned DialogResult is not used.
                 if (isFirst)
                 {
-                    DialogResult result = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(0x7bf5));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(0x7bf5));
                 }
                 else
                 {
-                    DialogResult result2 = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(0x7c93));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(0x7c93));
                 }
             }
         }

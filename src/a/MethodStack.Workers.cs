@@ -33,13 +33,13 @@ namespace a
             // non-null before qv.ds can be read at the next check, so their order matters.
             if (ViewInfo.BatchBuildPackage(format, this.rd) && this.qv == null)
             {
-                DialogResult missingDesigner = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(32909));
+                PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(32909));
                 this.re = TemplateStack.BatchBuildPackage(23160) != 0;
                 return;
             }
             if (ViewInfo.BatchBuildPackage(format, this.rd) && this.qv.ds == null)
             {
-                DialogResult missingDocument = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(32909));
+                PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(32909));
                 this.re = TemplateStack.BatchBuildPackage(23164) != 0;
                 return;
             }
@@ -69,7 +69,7 @@ namespace a
             List<string> invalidFiles = BatchBuildPackage(this.qo);
             if (ActivatorStack.BatchBuildPackage(invalidFiles) > TemplateStack.BatchBuildPackage(23204))
             {
-                DialogResult invalidResult = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33105));
+                PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33105));
                 this.re = TemplateStack.BatchBuildPackage(23208) != 0;
                 return;
             }
@@ -116,7 +116,7 @@ namespace a
                         {
                             continue;
                         }
-                        DialogResult limitResult = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33265));
+                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33265));
                         break;
                     }
                 }
@@ -159,7 +159,7 @@ namespace a
                         // the batch loop and the outer question loop.
                         if (QueueQueue.BatchBuildPackage(failures) > TemplateStack.BatchBuildPackage(23300))
                         {
-                            DialogResult limitReached = PcitureResolver.BatchBuildPackage(BitmapAttribute.BatchBuildPackage(TemplateStack.BatchBuildPackage(23304), ""));
+                            PcitureResolver.BatchBuildPackage(BitmapAttribute.BatchBuildPackage(TemplateStack.BatchBuildPackage(23304), ""));
                             qp = ControlLayout.BatchBuildPackage();
                             break;
                         }
@@ -324,11 +324,11 @@ namespace a
             DisconnectLine(AddinResolver.BatchBuildPackage(), StubProvider.BatchBuildPackage());
             if (this.re)
             {
-                DialogResult cancelledResult = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7213));
+                BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7213));
             }
             else
             {
-                DialogResult doneResult = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7256));
+                BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7256));
             }
             this.re = TemplateStack.BatchBuildPackage(23508) != 0;
         }
@@ -501,7 +501,7 @@ namespace a
             {
                 if (this.qu == null)
                 {
-                    DialogResult missingDesigner = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33593));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33593));
                     this.re = TemplateStack.BatchBuildPackage(23600) != 0;
                     return;
                 }
@@ -511,7 +511,7 @@ namespace a
             {
                 if (this.qu.ds == null)
                 {
-                    DialogResult missingDocument = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33849));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(33849));
                     this.re = TemplateStack.BatchBuildPackage(23604) != 0;
                     return;
                 }
@@ -522,7 +522,7 @@ namespace a
             {
                 if (this.qv == null)
                 {
-                    DialogResult missingTarget = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34087));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(34087));
                     this.re = TemplateStack.BatchBuildPackage(23608) != 0;
                     return;
                 }
@@ -593,11 +593,11 @@ namespace a
             this.BatchBuildPackage();
             if (this.re)
             {
-                DialogResult cancelledResult = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7213));
+                BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7213));
             }
             else
             {
-                DialogResult doneResult = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7256));
+                BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(7256));
             }
             this.re = TemplateStack.BatchBuildPackage(23712) != 0;
         }

@@ -301,7 +301,7 @@ namespace a
             }
             catch (Exception ex)
             {
-                DialogResult res = PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
+                PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
                 return new LineLoader();
             }
         }
@@ -362,7 +362,7 @@ namespace a
             }
             catch (Exception ex)
             {
-                DialogResult res = PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
+                PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
                 return new LineLoader();
             }
         }
@@ -420,7 +420,7 @@ namespace a
             }
             catch (Exception ex)
             {
-                DialogResult res = PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
+                PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
                 return new GroupConverter();
             }
         }
@@ -453,7 +453,7 @@ namespace a
             }
             catch (Exception ex)
             {
-                DialogResult res = PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
+                PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
                 return new GroupConverter();
             }
         }
@@ -500,7 +500,7 @@ namespace a
                 {
                     // Invalid input shows a message and returns a sentinel value instead of
                     // throwing.
-                    DialogResult res = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(15853));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(15853));
                     return TemplateStack.acj(6436);
                 }
             }
@@ -514,7 +514,7 @@ namespace a
                     (grad = adk(st)) > TemplateStack.acj(6412) ||
                     grad < TemplateStack.acj(6420))
                 {
-                    DialogResult res = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(15902));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(15902));
                     return TemplateStack.acj(6436);
                 }
             }
@@ -815,7 +815,7 @@ namespace a
             }
             catch (Exception ex)
             {
-                DialogResult res = PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
+                PcitureResolver.BatchBuildPackage(ToolboxScope.BatchBuildPackage(ex));
                 return new LineLoader();
             }
         }

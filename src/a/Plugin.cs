@@ -183,19 +183,19 @@ namespace a
             {
                 if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(ycenter)))
                 {
-                    DialogResult Context = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40782));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40782));
                 }
                 else
                 {
                     if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(maxXCord)))
                     {
-                        DialogResult Context = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40851));
+                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40851));
                     }
                     else
                     {
                         if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(minterminal)))
                         {
-                            DialogResult Context = PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40924));
+                            PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(40924));
                         }
                         else
                         {
@@ -215,7 +215,7 @@ namespace a
         private void IndividualBtnPressed(object sender, EventArgs e)
         {
             ToolbarSet dc = new ToolbarSet();
-            DialogResult open = ConnectionSettings.BatchBuildPackage(dc, this);
+            ConnectionSettings.BatchBuildPackage(dc, this);
             // Continues only for one specific dialog result. Any other way of closing the dialog
             // saves nothing.
             if ((int)ContextProvider.BatchBuildPackage(dc) == TemplateStack.BatchBuildPackage(28276))

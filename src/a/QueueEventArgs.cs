@@ -55,12 +55,12 @@ namespace a
 
         private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            DialogResult dialogResult = ControlFactory.BatchBuildPackage(ToolboxScope.BatchBuildPackage((Exception)ConditionEventArgs.BatchBuildPackage(e)), ServerFactory.BatchBuildPackage(41715));
+            ControlFactory.BatchBuildPackage(ToolboxScope.BatchBuildPackage((Exception)ConditionEventArgs.BatchBuildPackage(e)), ServerFactory.BatchBuildPackage(41715));
         }
 
         private static void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
-            DialogResult dialogResult = ControlFactory.BatchBuildPackage(ToolboxScope.BatchBuildPackage(FormContext.BatchBuildPackage(e)), ServerFactory.BatchBuildPackage(41760));
+            ControlFactory.BatchBuildPackage(ToolboxScope.BatchBuildPackage(FormContext.BatchBuildPackage(e)), ServerFactory.BatchBuildPackage(41760));
         }
 
         /// <summary>

@@ -262,7 +262,7 @@ namespace a
    }
    else
    {
-    DialogResult result = BuilderInfo.BatchBuildPackage(this, DockingPaneStream.BatchBuildPackage(new object[] { "File not chousen!!!", AddinToken.BatchBuildPackage(mcComboBox), "Alert!", AddinToken.BatchBuildPackage(spComboBox) }));
+    BuilderInfo.BatchBuildPackage(this, DockingPaneStream.BatchBuildPackage(new object[] { "File not chousen!!!", AddinToken.BatchBuildPackage(mcComboBox), "Alert!", AddinToken.BatchBuildPackage(spComboBox) }));
    }
   }
 

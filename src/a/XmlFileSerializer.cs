@@ -53,7 +53,7 @@ namespace a
             }
             else
             {
-                DialogResult dr = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(25235));
+                BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(25235));
             }
         }
         private void btnCancel_search_Click(object sender, EventArgs e)
@@ -183,7 +183,7 @@ namespace a
                 {
                     // A reply without the success key is handled here. Its message is shown to the
                     // user with the result stored in SAD_g. The method then ends with false.
-                    DialogResult SAD_g = PcitureResolver.BatchBuildPackage(TextFileType.BatchBuildPackage(obj_json, ServerFactory.BatchBuildPackage(10183)));
+                    PcitureResolver.BatchBuildPackage(TextFileType.BatchBuildPackage(obj_json, ServerFactory.BatchBuildPackage(10183)));
                     // The reply message is passed through QueueEditor, BookmarkAttribute and
                     // DeviceToken. On a match, both stored addresses are cleared, so FindAssistant
                     // will report false from then on.
