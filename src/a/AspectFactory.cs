@@ -730,7 +730,7 @@ namespace a
                     {
                         if (flag)
                         {
-                            bool flag2 = g.Remove(builderStream.zv);
+                            g.Remove(builderStream.zv);
                         }
                         // When the first contour path finds nothing, a second path is tried. When
                         // a contour has no points, it is still added with an empty list.

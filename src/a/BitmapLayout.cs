@@ -41,7 +41,7 @@ namespace a {
       }
 
       private void OnAddRowClick(object sender, EventArgs e) {
-         int index = WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid));
+         WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid));
       }
 
       private void OnDeleteRowsClick(object sender, EventArgs e) {

@@ -354,7 +354,7 @@ namespace a
             {
                 if (!StubInvoker.BatchBuildPackage(ActionService.BatchBuildPackage(текСтрока), ServerFactory.BatchBuildPackage(24323)))
                 {
-                    int rowIndex = WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(таб));
+                    WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(таб));
                     DataGridViewRow dataGridViewRow = DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(таб), XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(таб)) - TemplateStack.BatchBuildPackage(17952));
                     BookmarkScope.AddinFactory userResolver = new BookmarkScope.AddinFactory();
                     // A restored row never starts out downloading, because a download does not

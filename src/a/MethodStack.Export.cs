@@ -500,7 +500,7 @@ namespace a
 			NodeOptions.BatchBuildPackage(currentView, (netDxf.Tables.ViewMode)TemplateStack.BatchBuildPackage(21972));
 
 			// Сохранить
-			bool result = DialogSite.BatchBuildPackage(drawing, fileSave, TemplateStack.BatchBuildPackage(21976) != 0);
+			DialogSite.BatchBuildPackage(drawing, fileSave, TemplateStack.BatchBuildPackage(21976) != 0);
 
 			// Clearing the reference after saving frees the drawing once this method ends.
 			drawing = null;
@@ -528,7 +528,7 @@ namespace a
                 		LineType.BatchBuildPackage(MTextWords, (netDxf.Entities.MTextAttachmentPoint)TemplateStack.BatchBuildPackage(22008));
                 		ToolbarAttribute.BatchBuildPackage(MTextWords, oneColor);
                 		Lanvano.Form.BatchBuildPackage(MTextWords, boundaryLayer);
-                		bool poToolbarAttribute = ClientStack.BatchBuildPackage(drawing, MTextWords);
+                		ClientStack.BatchBuildPackage(drawing, MTextWords);
                 	}
 
                 	textOn = TemplateStack.BatchBuildPackage(22012) != 0;
@@ -577,7 +577,7 @@ namespace a
 			Lanvano.Form.BatchBuildPackage(dxPolylineCoords, beginLayer);
             ToolbarAttribute.BatchBuildPackage(dxPolylineCoords, oneColor);
 
-			bool poToolbarAttribute2 = ClientStack.BatchBuildPackage(drawing, dxPolylineCoords);
+			ClientStack.BatchBuildPackage(drawing, dxPolylineCoords);
 		}
 	}
 }

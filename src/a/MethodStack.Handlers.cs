@@ -51,7 +51,7 @@ namespace a
                     while (ControlConverter.BatchBuildPackage(_enumerator))
                     {
                         _node = (XmlNode)SolutionTable.BatchBuildPackage(_enumerator);
-                        int _templateLock = ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(us), FileSerializer.BatchBuildPackage(_node));
+                        ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(us), FileSerializer.BatchBuildPackage(_node));
                     }
                 }
                 finally
@@ -72,7 +72,7 @@ namespace a
                     while (ControlConverter.BatchBuildPackage(_enumerator))
                     {
                         _node = (XmlNode)SolutionTable.BatchBuildPackage(_enumerator);
-                        int _xmlDiagram = ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(su), FileSerializer.BatchBuildPackage(_node));
+                        ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(su), FileSerializer.BatchBuildPackage(_node));
                     }
                 }
                 finally
@@ -91,7 +91,7 @@ namespace a
                     while (ControlConverter.BatchBuildPackage(_enumerator))
                     {
                         _node = (XmlNode)SolutionTable.BatchBuildPackage(_enumerator);
-                        int _node1 = ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(uj), FileSerializer.BatchBuildPackage(_node));
+                        ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(uj), FileSerializer.BatchBuildPackage(_node));
                     }
                 }
                 finally
@@ -243,7 +243,7 @@ namespace a
                     if (!ToolbarDesigner.BatchBuildPackage(TreeNodeService.BatchBuildPackage(us), sl))
                     {
                         // The return value is the new item's index and is not used.
-                        int _node = ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(us), sl);
+                        ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(us), sl);
                     }
                 }
             }

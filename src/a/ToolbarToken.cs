@@ -75,7 +75,7 @@ namespace a
             nu = ConfigLoader.BatchBuildPackage(dataInitialized, Page.BatchBuildPackage());
             if (DeviceToken.BatchBuildPackage(nu[0], "{}"))
             {
-                int index = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(formatComboBox), "{");
+                ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(formatComboBox), "{");
                 string line;
                 string allText = "";
                 foreach (string k in nu)
@@ -151,7 +151,7 @@ namespace a
                         string[] parts = coords.Split(new char[]{' '}, StringSplitOptions.RemoveEmptyEntries);
                         if (parts.Length == 2 || parts.Length == 3 || parts.Length == 4)
                         {
-                            int index = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(formatComboBox), formatName);
+                            ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(formatComboBox), formatName);
                         }
 
                         afterEmpty = false;
@@ -222,7 +222,7 @@ namespace a
                 int first = TreeNodeCollection.BatchBuildPackage(current, separator);
                 int last = DatabaseResolver.BatchBuildPackage(current, separator);
                 string pointName = WindowInvoker.BatchBuildPackage(current, first + 1, last - 1);
-                int index = ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(pointsListBox), pointName);
+                ConnectionSite.BatchBuildPackage(TreeNodeService.BatchBuildPackage(pointsListBox), pointName);
                 // добавляем точку чтобы затем сделать контур
             }
         }

@@ -92,13 +92,13 @@ namespace a
 
          // Every column name is offered in all three combo boxes, so their item positions match
          // column positions in each line.
-         int areaItem = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(areaComboBox), ToolboxHelper.BatchBuildPackage(column));
-         int mcItem = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(mcComboBox), ToolboxHelper.BatchBuildPackage(column));
-         int spItem = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(spComboBox), ToolboxHelper.BatchBuildPackage(column));
+         ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(areaComboBox), ToolboxHelper.BatchBuildPackage(column));
+         ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(mcComboBox), ToolboxHelper.BatchBuildPackage(column));
+         ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(spComboBox), ToolboxHelper.BatchBuildPackage(column));
          FormDictionary.BatchBuildPackage(column, DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader);
          PathEditor.BatchBuildPackage(column, true);
          MenuItemFactory.BatchBuildPackage(column, DataGridViewColumnSortMode.NotSortable);
-         int addedColumn = StreamConverter.BatchBuildPackage(Emulator.BatchBuildPackage(dataGrid), column);
+         StreamConverter.BatchBuildPackage(Emulator.BatchBuildPackage(dataGrid), column);
         }
         headerDone = true;
         // A header line has been consumed into column names, so it must not also be added as a
@@ -110,7 +110,7 @@ namespace a
        }
        if (headerDone)
        {
-        int addedRow = DatabaseSettings.BatchBuildPackage(FunctionLoader.BatchBuildPackage(dataGrid), fields);
+        DatabaseSettings.BatchBuildPackage(FunctionLoader.BatchBuildPackage(dataGrid), fields);
        }
       }
       // The preview stops once the grid holds 128 rows, so large files load only their head.
