@@ -532,7 +532,6 @@ namespace a
                 stream = StreamProvider.BatchBuildPackage(response);
                 reader = AddinService.BatchBuildPackage(stream);
                 result = TemplateScope.BatchBuildPackage(reader);
-                DiskOptions.BatchBuildPackage(reader);
                 DiskOptions.BatchBuildPackage(response);
                 return result;
             }

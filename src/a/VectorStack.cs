@@ -218,7 +218,8 @@ namespace a
       separators[0] = "\t";
       fields = EditorList.BatchBuildPackage(source, separators, StringSplitOptions.RemoveEmptyEntries);
       // Each non-comment line is indexed by the saved combo positions, so a line with fewer
-      // tab-separated fields than the chosen index is skipped, as is any line when a combo has no choice.
+      // tab-separated fields than the chosen index is skipped, as is any line when a combo has no
+      // choice.
       if (mcIndex < 0 || spIndex < 0 || fields.Length <= mcIndex || fields.Length <= spIndex)
       {
        continue;

@@ -201,17 +201,10 @@ namespace a
             }
             finally
             {
-                if (readStream != null)
-                {
-                    readStream.Close();
-                }
-                if (resStream != null)
-                {
-                    resStream.Close();
-                }
+                // Closing the response closes its stream and frees the connection.
                 if (myWebResponse != null)
                 {
-                    myWebResponse.Close();
+                    DiskOptions.BatchBuildPackage(myWebResponse);
                 }
             }
             return false;
