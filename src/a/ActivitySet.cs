@@ -286,7 +286,7 @@ namespace a
                         {
                             WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid));
                             int rowIndex = XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid)) - TemplateStack.BatchBuildPackage(1712);
-                            ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(1716)), (object) (TemplateStack.BatchBuildPackage(1720) != 0));
+                            ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(1716)), TemplateStack.BatchBuildPackage(1720) != 0);
 
                             ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(1724)), number);
                             ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(1728)), info);
@@ -313,7 +313,7 @@ namespace a
                 var check = (DataGridViewCheckBoxCell) EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(1756));
                 // Every box is set from the current toggle state before the toggle flips, and the
                 // button caption then names the next action.
-                ControlList.BatchBuildPackage(check, (object) ((filterHeader ? 1 : 0) == TemplateStack.BatchBuildPackage(1760)));
+                ControlList.BatchBuildPackage(check, (filterHeader ? 1 : 0) == TemplateStack.BatchBuildPackage(1760));
             }
             // The toggle flips only when the grid has rows, so an empty grid keeps its state.
             if (XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(filesGrid)) > TemplateStack.BatchBuildPackage(1764))
@@ -904,7 +904,7 @@ namespace a
                     }
                 }
 
-                VectorSettings.BatchBuildPackage(fileStreams, AspectFactory.BatchBuildPackage(matchedNodes, (List<string>) null, TemplateStack.BatchBuildPackage(2280) != 0));
+                VectorSettings.BatchBuildPackage(fileStreams, AspectFactory.BatchBuildPackage(matchedNodes, null, TemplateStack.BatchBuildPackage(2280) != 0));
             }
 
             this.bc = AspectFactory.BatchBuildPackage(selectedStreams);

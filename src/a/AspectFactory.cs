@@ -468,7 +468,7 @@ namespace a
                     XmlNodeList xmlNodeList = xmlDocument.SelectNodes(ServerFactory.BatchBuildPackage(2376));
                     // Source files are read with g null, so every named parcel is kept. The
                     // coordinate order is not swapped for these files.
-                    list.AddRange(BatchBuildPackage(this.BatchBuildPackage(xmlNodeList), (List<string>)null, false));
+                    list.AddRange(BatchBuildPackage(this.BatchBuildPackage(xmlNodeList), null, false));
                 }
             }
             if (list.Count == 0)

@@ -82,7 +82,7 @@ namespace a {
 
                // A line with too few fields stops the load after a message. Rows added before it
                // stay in the grid and the remaining lines are not read.
-               if(parts.Length < (int)TemplateStack.BatchBuildPackage(14100)) {
+               if(parts.Length < TemplateStack.BatchBuildPackage(14100)) {
                   BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21865));
 
                   return;
@@ -107,7 +107,7 @@ namespace a {
                               // The generated name is built from the row position, the same rule
                               // SaveFile and OnOkClick use, so an unnamed point keeps one stable
                               // name across save, reload and confirmation.
-                              int number = (int)rowIndex + TemplateStack.BatchBuildPackage(14136);
+                              int number = rowIndex + TemplateStack.BatchBuildPackage(14136);
                               ControlList.BatchBuildPackage(cell, AspectStream.BatchBuildPackage(ref number));
                            }
 
@@ -141,7 +141,7 @@ namespace a {
             return;
          }
 
-         for(int row = TemplateStack.BatchBuildPackage(14176); (int)row < XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid)); row += TemplateStack.BatchBuildPackage(14200)) {
+         for(int row = TemplateStack.BatchBuildPackage(14176); row < XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid)); row += TemplateStack.BatchBuildPackage(14200)) {
             try {
                // Each converted value is thrown away. The conversions are here only for the
                // exception they raise on bad input.
@@ -185,13 +185,13 @@ namespace a {
             // header is written in either case.
             using(StreamWriter writer = FunctionLayout.BatchBuildPackage(path, TemplateStack.BatchBuildPackage(14208) != 0, encoding)) {
                ViewScope.BatchBuildPackage(writer, ServerFactory.BatchBuildPackage(22026));
-               for(int row = TemplateStack.BatchBuildPackage(14212); (int)row < XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid)); row += TemplateStack.BatchBuildPackage(14244)) {
+               for(int row = TemplateStack.BatchBuildPackage(14212); row < XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid)); row += TemplateStack.BatchBuildPackage(14244)) {
                   string line = "";
                   // Unnamed rows are written with their generated name, so the file always holds
                   // an explicit name for every point.
                   if(ViewInfo.BatchBuildPackage(MenuAttribute.BatchBuildPackage(QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14216)))), ServerFactory.BatchBuildPackage(217), ""), "")) {
                      string prefix = line;
-                     int number = (int)row + TemplateStack.BatchBuildPackage(14220);
+                     int number = row + TemplateStack.BatchBuildPackage(14220);
                      line = ServerResolver.BatchBuildPackage(prefix, AspectStream.BatchBuildPackage(ref number), ServerFactory.BatchBuildPackage(2820));
                   } else {
                      line = ServerResolver.BatchBuildPackage(line, QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14224)))), ServerFactory.BatchBuildPackage(2820));

@@ -40,8 +40,8 @@ internal partial class MethodStack : Form
 			// The format name is derived from the extension of the output path. It is then matched
 			// against the four known names below, and an unmatched name sets no target scope.
 			string designType = BookmarkAttribute.BatchBuildPackage(PaneList.BatchBuildPackage(EditorInfo.BatchBuildPackage(g)));
-			NetworkDesigner networkDesigner = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22080), (XmlFile)null, TemplateStack.BatchBuildPackage(22084));
-			NetworkDesigner networkDesigner2 = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22088), (XmlFile)null, TemplateStack.BatchBuildPackage(22092));
+			NetworkDesigner networkDesigner = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22080), null, TemplateStack.BatchBuildPackage(22084));
+			NetworkDesigner networkDesigner2 = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22088), null, TemplateStack.BatchBuildPackage(22092));
 			DockingPaneScope dockingPaneScope = default(DockingPaneScope);
 			DockingPaneScope dockingPaneScope2 = default(DockingPaneScope);
 			// The source side is always the values from the source dialog (`qu`, `qw`). This
@@ -258,8 +258,8 @@ internal partial class MethodStack : Form
 			{
 				MemoryLoader.BatchBuildPackage(doc, d);
 			}
-			NetworkDesigner sourceTemplateRepeaterShot = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22212), (XmlFile)null, TemplateStack.BatchBuildPackage(22216));
-			NetworkDesigner destTemplateRepeaterShot = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22220), (XmlFile)null, TemplateStack.BatchBuildPackage(22224));
+			NetworkDesigner sourceTemplateRepeaterShot = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22212), null, TemplateStack.BatchBuildPackage(22216));
+			NetworkDesigner destTemplateRepeaterShot = new NetworkDesigner("", "", "", TemplateStack.BatchBuildPackage(22220), null, TemplateStack.BatchBuildPackage(22224));
 			DockingPaneScope workingSourceShot = default(DockingPaneScope);
 			DockingPaneScope workingDestShot = default(DockingPaneScope);
 			// If both sides are shots, each side's scope comes from its dialog's `dr` when that

@@ -262,9 +262,9 @@ namespace a
                             ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(6382), MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(6382)));
                             ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30044), MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30044)));
                             ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30067), MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30067)));
-                            ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30082), (object)PartitionScope.BatchBuildPackage(MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30082))));
+                            ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30082), PartitionScope.BatchBuildPackage(MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30082))));
                             stream.zx[TemplateStack.BatchBuildPackage(20944)] = MenuSet.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30082));
-                            ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30107), (object)PartitionScope.BatchBuildPackage(MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30107))));
+                            ToolboxToken.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30107), PartitionScope.BatchBuildPackage(MenuSet.BatchBuildPackage(response, ServerFactory.BatchBuildPackage(30107))));
                             stream.zx[TemplateStack.BatchBuildPackage(20948)] = MenuSet.BatchBuildPackage(attributes, ServerFactory.BatchBuildPackage(30107));
                         }
                     }

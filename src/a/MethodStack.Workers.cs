@@ -147,7 +147,7 @@ namespace a
                 // The division is done in double so a partial last batch is not lost when the
                 // result is rounded up. For example, 25 items with a batch size of 10 give 3
                 // batches.
-                int batchCount = Activator.BatchBuildPackage(SolutionScope.BatchBuildPackage((double)ActivatorStack.BatchBuildPackage(pending) / (double)batchSize));
+                int batchCount = Activator.BatchBuildPackage(SolutionScope.BatchBuildPackage((double)ActivatorStack.BatchBuildPackage(pending) / batchSize));
                 for (int batch = TemplateStack.BatchBuildPackage(23292); batch < batchCount; batch += TemplateStack.BatchBuildPackage(23320))
                 {
                     // Every batch takes a full batchSize except the last. With 25 items and a size

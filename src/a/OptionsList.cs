@@ -474,7 +474,7 @@ namespace a
             }
 
             double grad = TemplateStack.acj(6312);
-            string[] split = ContextFactory.BatchBuildPackage(st, System.Linq.Enumerable.ToArray<char>((System.Collections.Generic.IEnumerable<char>)ServerFactory.BatchBuildPackage(217)), (System.StringSplitOptions)TemplateStack.BatchBuildPackage(6320));
+            string[] split = ContextFactory.BatchBuildPackage(st, System.Linq.Enumerable.ToArray<char>(ServerFactory.BatchBuildPackage(217)), (System.StringSplitOptions)TemplateStack.BatchBuildPackage(6320));
             // Specific tokens in the listed positions trigger a rewrite of one element before
             // validation.
             if (ViewInfo.BatchBuildPackage(split[TemplateStack.BatchBuildPackage(6324)], ServerFactory.BatchBuildPackage(12647)) ||
@@ -537,7 +537,7 @@ namespace a
         /// </summary>
         public static double adk(string st)
         {
-            string[] split = ContextFactory.BatchBuildPackage(st, System.Linq.Enumerable.ToArray<char>((System.Collections.Generic.IEnumerable<char>)ServerFactory.BatchBuildPackage(217)), (System.StringSplitOptions)TemplateStack.BatchBuildPackage(6444));
+            string[] split = ContextFactory.BatchBuildPackage(st, System.Linq.Enumerable.ToArray<char>(ServerFactory.BatchBuildPackage(217)), (System.StringSplitOptions)TemplateStack.BatchBuildPackage(6444));
             return BitmapAttribute.aff(split[TemplateStack.BatchBuildPackage(6448)]) +
                 BitmapAttribute.aff(split[TemplateStack.BatchBuildPackage(6452)]) / TemplateStack.acj(6456) +
                 BitmapAttribute.aff(split[TemplateStack.BatchBuildPackage(6464)]) / TemplateStack.acj(6468);
@@ -641,7 +641,7 @@ namespace a
                 {
                     if (index == PaneEventArgs.BatchBuildPackage(st) - TemplateStack.BatchBuildPackage(6664))
                     {
-                        word = StubSettings.BatchBuildPackage(word, (object)SymbolInvoker.BatchBuildPackage(st, index));
+                        word = StubSettings.BatchBuildPackage(word, SymbolInvoker.BatchBuildPackage(st, index));
                     }
 
                     isSeparator = TemplateStack.BatchBuildPackage(6668) != 0;
@@ -668,7 +668,7 @@ namespace a
                         // still empty.
                         if (!ViewInfo.BatchBuildPackage(word, "") || s != TemplateStack.BatchBuildPackage(6688))
                         {
-                            word = StubSettings.BatchBuildPackage(word, (object)s);
+                            word = StubSettings.BatchBuildPackage(word, s);
                         }
                     }
                 }

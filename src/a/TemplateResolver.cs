@@ -221,7 +221,7 @@ namespace a
                         {
                             WindowInfo.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid));
                             int rowIndex = XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid)) - TemplateStack.BatchBuildPackage(14756);
-                            ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(14760)), (object)(TemplateStack.BatchBuildPackage(14764) != 0));
+                            ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(14760)), TemplateStack.BatchBuildPackage(14764) != 0);
                             ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(14768)), name);
                             ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(grid), rowIndex)), TemplateStack.BatchBuildPackage(14772)), value);
                             // Point nodes come from a second query only when the first finds none.
@@ -391,7 +391,7 @@ namespace a
             foreach (DataGridViewRow row in FunctionLoader.BatchBuildPackage(gridFiles))
             {
                 DataGridViewCheckBoxCell dataGridViewCheckBoxCell = (DataGridViewCheckBoxCell)EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(14880));
-                ControlList.BatchBuildPackage(dataGridViewCheckBoxCell, (object)((allChecked ? 1 : 0) == TemplateStack.BatchBuildPackage(14884)));
+                ControlList.BatchBuildPackage(dataGridViewCheckBoxCell, (allChecked ? 1 : 0) == TemplateStack.BatchBuildPackage(14884));
             }
             if (XmlFileEditor.BatchBuildPackage(FunctionLoader.BatchBuildPackage(gridFiles)) > TemplateStack.BatchBuildPackage(14888))
             {
@@ -497,7 +497,7 @@ namespace a
             }
             // Files not handled in the per-file loop are converted together in one call, and both
             // parts of its result are appended to the shared result list.
-            EditorType editorType = MemoryLayout.BatchBuildPackage(otherFiles, ControlLayout.BatchBuildPackage(), (TextFileQueue)null, (MethodStack)null, backgroundWorker, ref cancelled, (Dictionary<string, object>)null);
+            EditorType editorType = MemoryLayout.BatchBuildPackage(otherFiles, ControlLayout.BatchBuildPackage(), null, null, backgroundWorker, ref cancelled, null);
             VectorSettings.BatchBuildPackage(ActivitySet.ay, editorType.container);
             VectorSettings.BatchBuildPackage(ActivitySet.ay, editorType.filterHeader);
             // Duplicate entries are removed before the retry prompt, so the count shown to the
@@ -518,7 +518,7 @@ namespace a
                 // append to that same shared list while it runs.
                 List<string> retryFiles = AddinSite.BatchBuildPackage(ActivitySet.az);
                 RegistryManager.BatchBuildPackage(ActivitySet.az);
-                editorType = MemoryLayout.BatchBuildPackage(retryFiles, ControlLayout.BatchBuildPackage(), (TextFileQueue)null, (MethodStack)null, backgroundWorker, ref cancelled, (Dictionary<string, object>)null);
+                editorType = MemoryLayout.BatchBuildPackage(retryFiles, ControlLayout.BatchBuildPackage(), null, null, backgroundWorker, ref cancelled, null);
                 VectorSettings.BatchBuildPackage(ActivitySet.ay, editorType.container);
                 VectorSettings.BatchBuildPackage(ActivitySet.ay, editorType.filterHeader);
                 ActivitySet.az = System.Linq.Enumerable.ToList<string>(Enumerable.Distinct<string>(ActivitySet.az));
@@ -724,7 +724,7 @@ namespace a
                     }
                 }
 
-                VectorSettings.BatchBuildPackage(converted, AspectFactory.BatchBuildPackage(nodes, (List<string>)null, TemplateStack.BatchBuildPackage(15132) != 0));
+                VectorSettings.BatchBuildPackage(converted, AspectFactory.BatchBuildPackage(nodes, null, TemplateStack.BatchBuildPackage(15132) != 0));
             }
             // The shared results are cleared before the dialog closes with its result. The caller
             // reads only the two lists assigned here.
@@ -811,7 +811,7 @@ namespace a
                 string name = QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(15172))));
                 if (PcitureLayout.BatchBuildPackage(names, name))
                 {
-                    ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(15176)), (object)(TemplateStack.BatchBuildPackage(15180) != 0));
+                    ControlList.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(row), TemplateStack.BatchBuildPackage(15176)), TemplateStack.BatchBuildPackage(15180) != 0);
                 }
             }
         }
