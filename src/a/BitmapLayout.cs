@@ -208,7 +208,7 @@ namespace a {
          } catch(Exception ex) {
             // Any failure while writing shows the exception text. A partly written file is left as
             // it is.
-            DialogResult result = BuilderInfo.BatchBuildPackage(this, ToolboxScope.BatchBuildPackage(ex));
+            BuilderInfo.BatchBuildPackage(this, ToolboxScope.BatchBuildPackage(ex));
          }
       }
 
@@ -227,7 +227,7 @@ namespace a {
                value = BitmapAttribute.aff(QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14260)))));
                value = BitmapAttribute.aff(QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14264)))));
             } catch {
-               DialogResult result = BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21975));
+               BuilderInfo.BatchBuildPackage(this, ServerFactory.BatchBuildPackage(21975));
 
                AspectProvider.BatchBuildPackage(pointsGrid, EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(DriveConverter.BatchBuildPackage(FunctionLoader.BatchBuildPackage(pointsGrid), row)), TemplateStack.BatchBuildPackage(14268)));
 

@@ -353,8 +353,7 @@ namespace a
 			{
 				if (attempt == TemplateStack.BatchBuildPackage(18324))
 				{
-					DialogResult dialogResult = PcitureResolver.
-					BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
+					PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(24666));
 				}
 				else
 				{

@@ -337,8 +337,7 @@ namespace a
             }
             else
             {
-                DialogResult dialogResult2 =
-                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(12914));
+                PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(12914));
             }
         }
 
@@ -524,29 +523,25 @@ namespace a
 
                 if (num == TemplateStack.acj(4484))
                 {
-                    DialogResult dialogResult2 =
-                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13102));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13102));
                     return;
                 }
 
                 if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(variableLength)))
                 {
-                    DialogResult dialogResult3 =
-                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13151));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13151));
                     return;
                 }
 
                 if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(valueTextBox1)))
                 {
-                    DialogResult dialogResult4 =
-                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13226));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13226));
                     return;
                 }
 
                 if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(valueTextBox3)))
                 {
-                    DialogResult dialogResult5 =
-                        PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13303));
+                    PcitureResolver.BatchBuildPackage(ServerFactory.BatchBuildPackage(13303));
                     return;
                 }
 
