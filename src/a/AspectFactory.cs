@@ -192,7 +192,7 @@ namespace a
             {
                 // Assumes a selection exists whenever items exist. SelectedIndex -1 would throw
                 // here.
-                XmlNode xmlNode = this.dataInitialized[m.SelectedIndex].ParentNode.RemoveChild(this.dataInitialized[m.SelectedIndex]);
+                this.dataInitialized[m.SelectedIndex].ParentNode.RemoveChild(this.dataInitialized[m.SelectedIndex]);
                 m.Items.Clear();
                 this.dataInitialized = TemplateFactory.BatchBuildPackage();
                 m.Items.AddRange(this.BatchBuildPackage(this.dataInitialized));

@@ -343,7 +343,7 @@ namespace a
             if (!SelectionAttribute.BatchBuildPackage(this.settingsPath))
             {
                 XmlElement newElement = ActionDesigner.BatchBuildPackage(xmlDocument, ServerFactory.BatchBuildPackage(24308));
-                XmlNode xmlNode = ToolboxLoader.BatchBuildPackage(xmlDocument, newElement);
+                ToolboxLoader.BatchBuildPackage(xmlDocument, newElement);
             }
             else
             {
@@ -409,7 +409,7 @@ namespace a
             if (!SelectionAttribute.BatchBuildPackage(this.settingsPath))
             {
                 XmlElement newElement = ActionDesigner.BatchBuildPackage(xmlDocument, ServerFactory.BatchBuildPackage(24308));
-                XmlNode xmlNode = ToolboxLoader.BatchBuildPackage(xmlDocument, newElement);
+                ToolboxLoader.BatchBuildPackage(xmlDocument, newElement);
             }
             else
             {
@@ -435,19 +435,19 @@ namespace a
                 QueueInvoker.BatchBuildPackage(containerAttribute, BuilderEventArgs.BatchBuildPackage(ref site.container));
                 XmlAttribute optionsAttribute = TreeNodeToken.BatchBuildPackage(xmlDocument, ServerFactory.BatchBuildPackage(24443));
                 QueueInvoker.BatchBuildPackage(optionsAttribute, BuilderEventArgs.BatchBuildPackage(ref site.optionsHeader));
-                XmlAttribute newAttribute = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), checkAttribute);
-                XmlAttribute newAttribute2 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), fileAttribute);
-                XmlAttribute newAttribute3 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), filterAttribute);
-                XmlAttribute newAttribute4 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), statusAttribute);
-                XmlAttribute newAttribute5 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), containerAttribute);
-                XmlAttribute newAttribute6 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), optionsAttribute);
-                XmlNode xmlNode4 = ToolboxLoader.BatchBuildPackage(xmlNode2, xmlNode3);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), checkAttribute);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), fileAttribute);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), filterAttribute);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), statusAttribute);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), containerAttribute);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), optionsAttribute);
+                ToolboxLoader.BatchBuildPackage(xmlNode2, xmlNode3);
             }
             XmlNode pathNode = NetworkEventArgs.BatchBuildPackage(xmlNode2, ServerFactory.BatchBuildPackage(24417));
             if (pathNode == null)
             {
                 pathNode = ActionDesigner.BatchBuildPackage(xmlDocument, ServerFactory.BatchBuildPackage(24464));
-                XmlNode xmlNode5 = ToolboxLoader.BatchBuildPackage(xmlNode2, pathNode);
+                ToolboxLoader.BatchBuildPackage(xmlNode2, pathNode);
             }
             StubSerializer.BatchBuildPackage(pathNode, this.filterHeader);
             SolutionDictionary.BatchBuildPackage(xmlDocument, this.settingsPath);
@@ -485,7 +485,6 @@ namespace a
         internal void BatchBuildPackage(DataGridViewRow строкаТаблицы)
         {
             BookmarkScope.AddinFactory шаблон = new BookmarkScope.AddinFactory();
-            int rowIndex = PluginTable.BatchBuildPackage(строкаТаблицы);
             BookmarkScope.DockingPaneSite dockingPaneSite = new BookmarkScope.DockingPaneSite();
             dockingPaneSite.dataInitialized = ((bool)PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(строкаТаблицы), TemplateStack.BatchBuildPackage(18012))));
             dockingPaneSite.fileName = QueueEditor.BatchBuildPackage(PluginSite.BatchBuildPackage(EditorQueue.BatchBuildPackage(ViewDictionary.BatchBuildPackage(строкаТаблицы), TemplateStack.BatchBuildPackage(18016))));
@@ -638,7 +637,7 @@ namespace a
                     // therefore never selects this row again.
                     if (remixResult.filterHeader == TemplateStack.acj(18088))
                     {
-                        string text = BookmarkScope.PackageHelper.TakeFile(DriveSite.BatchBuildPackage(ref builderHandler));
+                        BookmarkScope.PackageHelper.TakeFile(DriveSite.BatchBuildPackage(ref builderHandler));
                         this.BatchBuildPackage(ProcessQueue.BatchBuildPackage(ref builderHandler));
                         ProcessQueue.BatchBuildPackage(ref builderHandler).dataInitialized.container = (TemplateStack.BatchBuildPackage(18096) != 0);
                         ProcessQueue.BatchBuildPackage(ref builderHandler).dataInitialized.status = TemplateStack.BatchBuildPackage(18100);

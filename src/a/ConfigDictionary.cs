@@ -87,7 +87,7 @@ namespace a
             var criteria14 = IconResolver.BatchBuildPackage(RegistrySet.BatchBuildPackage(transferBuffer));
             QueueInvoker.BatchBuildPackage(xcentoffset, AspectStream.BatchBuildPackage(ref criteria14));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(frames), ServerFactory.BatchBuildPackage(8937)), titleVertical);
-            var property2 = ToolboxLoader.BatchBuildPackage(transferBuffer, frames);
+            ToolboxLoader.BatchBuildPackage(transferBuffer, frames);
             return BatchBuildPackage(frames);
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace a
             var xmlNode3 = NetworkEventArgs.BatchBuildPackage(partialView, ServerFactory.BatchBuildPackage(169));
             xmlNode3 = FunctionEventArgs.BatchBuildPackage(NetworkEventArgs.BatchBuildPackage(xmlNode3, ServerFactory.BatchBuildPackage(12238)));
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), ServerFactory.BatchBuildPackage(72)), titleVertical);
-            var slna = ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
+            ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
         }
         /// <summary>
         /// Acts only when the node's 8854 value passes the StubInvoker check against an empty
@@ -304,19 +304,19 @@ namespace a
         {
             var partialView6 = OptionsLoader.BatchBuildPackage(MethodToken.dataInitialized);
             var value10 = NetworkEventArgs.BatchBuildPackage(partialView6, ServerFactory.BatchBuildPackage(9537));
-            var activeProjectId = ResourceCollection.BatchBuildPackage(RegistryHelper.BatchBuildPackage(partialView), partialView);
+            ResourceCollection.BatchBuildPackage(RegistryHelper.BatchBuildPackage(partialView), partialView);
             if (StubInvoker.BatchBuildPackage(DialogSerializer.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(8854))), ""))
             {
                 var minus3 = AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(8854));
                 var xmlAttribute2 = AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(72));
                 SelectionSite.BatchBuildPackage(partialView);
                 
-                var switch7 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), minus3);
-                var switch9 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), xmlAttribute2);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), minus3);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), xmlAttribute2);
                 var condition11 = TreeNodeToken.BatchBuildPackage(MethodToken.dataInitialized, ServerFactory.BatchBuildPackage(12640));
                 QueueInvoker.BatchBuildPackage(condition11, ServerFactory.BatchBuildPackage(10880));
-                var property13 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), condition11);
-                var thumbConfig = ToolboxLoader.BatchBuildPackage(value10, partialView);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), condition11);
+                ToolboxLoader.BatchBuildPackage(value10, partialView);
             }
         }
 
@@ -337,7 +337,7 @@ namespace a
                 
                 // The clone is attached before its attributes are set. An exception in a later
                 // step therefore can leave an entry with template values in the document.
-                var slna = ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
+                ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
                 QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), ServerFactory.BatchBuildPackage(72)), titleVertical);
                 QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), ServerFactory.BatchBuildPackage(8854)), ms);
                 if (OptionsList.BatchBuildPackage(coordVertical))
@@ -428,7 +428,7 @@ namespace a
                 var xmlNode3 = NetworkEventArgs.BatchBuildPackage(partialView, ServerFactory.BatchBuildPackage(169));
                 xmlNode3 = FunctionEventArgs.BatchBuildPackage(NetworkEventArgs.BatchBuildPackage(xmlNode3, ServerFactory.BatchBuildPackage(12238)));
                 
-                var slna = ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
+                ToolboxLoader.BatchBuildPackage(thumbConfig, xmlNode3);
                 QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), ServerFactory.BatchBuildPackage(72)), titleVertical);
                 if (OptionsList.BatchBuildPackage(coordVertical))
                 {
@@ -506,7 +506,7 @@ namespace a
                 {
                     QueueInvoker.BatchBuildPackage(control15, ServerFactory.BatchBuildPackage(10906));
                 }
-                var procedure12 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
                 control15 = TreeNodeToken.BatchBuildPackage(MethodToken.dataInitialized, ServerFactory.BatchBuildPackage(9274));
                 // An empty source falls back to its own default from 12653.
                 if (OptionsList.BatchBuildPackage(source))
@@ -517,11 +517,11 @@ namespace a
                 {
                     QueueInvoker.BatchBuildPackage(control15, ServerFactory.BatchBuildPackage(12653));
                 }
-                var var14 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
                 // input4 is stored as given, with no default applied when it is empty.
                 control15 = TreeNodeToken.BatchBuildPackage(MethodToken.dataInitialized, ServerFactory.BatchBuildPackage(9285));
                 QueueInvoker.BatchBuildPackage(control15, input4);
-                var thickness16 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
+                SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(xmlNode3), control15);
             }
             catch
             {
@@ -655,7 +655,7 @@ namespace a
                 {
                     if (AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9300)) == null)
                     {
-                        var property23 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), TreeNodeToken.BatchBuildPackage(PathToken.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9300)));
+                        SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(partialView), TreeNodeToken.BatchBuildPackage(PathToken.BatchBuildPackage(partialView), ServerFactory.BatchBuildPackage(9300)));
                     }
                 }
             }

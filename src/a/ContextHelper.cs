@@ -41,10 +41,10 @@ FindAssistant();
 /// </summary>
 private void BatchBuildPackage(object d, EventArgs g)
 {
-var num = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23323));
-var num2 = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23330));
-var num3 = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23343));
-var num4 = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23362));
+ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23323));
+ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23330));
+ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23343));
+ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(os), ServerFactory.BatchBuildPackage(23362));
 DirectoryDesigner.BatchBuildPackage(os, TemplateStack.BatchBuildPackage(16884));
 // The two radio buttons in a group are set from om, one as the inverse of the other, so exactly
 // one is checked.

@@ -177,7 +177,7 @@ namespace a
             // Writes the new name under key 72, the same key the reader uses for the first text
             // field.
             QueueInvoker.BatchBuildPackage(AssistantLoader.BatchBuildPackage(MenuItemStream.BatchBuildPackage(val3), ServerFactory.BatchBuildPackage(72)), d);
-            XmlNode obj = ToolboxLoader.BatchBuildPackage(val2, val3);
+            ToolboxLoader.BatchBuildPackage(val2, val3);
         }
 
         // Записываем необходимые данные в конкретные фильтры.

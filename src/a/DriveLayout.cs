@@ -377,7 +377,6 @@ namespace a
 			JavaScriptSerializer javaScriptSerializer = PluginDesigner.BatchBuildPackage();
 			ViewInvoker.BatchBuildPackage(javaScriptSerializer, TemplateStack.BatchBuildPackage(18332));
 			Dictionary<string, object> dictionary = javaScriptSerializer.Deserialize<Dictionary<string, object>>(json);
-			Dictionary<string, object> context = DomainInfo.BatchBuildPackage();
 			int i = TemplateStack.BatchBuildPackage(18336);
 			List<string> list = ControlLayout.BatchBuildPackage();
 			if (Memory.BatchBuildPackage(dictionary, ServerFactory.BatchBuildPackage(5383)))
@@ -620,12 +619,12 @@ QueueEditor.BatchBuildPackage(obj3)), BitmapAttribute.aff(QueueEditor.BatchBuild
 					}
 					else
 					{
-						XmlNode refChild = ResourceCollection.BatchBuildPackage(parent, xmlNode);
+						ResourceCollection.BatchBuildPackage(parent, xmlNode);
 					}
 				}
 				catch
 				{
-					XmlNode refChild = ResourceCollection.BatchBuildPackage(parent, xmlNode);
+					ResourceCollection.BatchBuildPackage(parent, xmlNode);
 				}
 			}
 		}
@@ -644,8 +643,7 @@ QueueEditor.BatchBuildPackage(obj3)), BitmapAttribute.aff(QueueEditor.BatchBuild
 				{
 					if (value == null)
 					{
-						XmlNode refChild = PartitionCollection.
-							BatchBuildPackage(MenuItemStream.BatchBuildPackage(parent), name);
+						PartitionCollection.BatchBuildPackage(MenuItemStream.BatchBuildPackage(parent), name);
 					}
 					else if (StubInvoker.BatchBuildPackage(MenuAttribute.
 						BatchBuildPackage(QueueEditor.BatchBuildPackage(value), 
@@ -656,15 +654,13 @@ QueueEditor.BatchBuildPackage(obj3)), BitmapAttribute.aff(QueueEditor.BatchBuild
 					}
 					else
 					{
-						XmlNode refChild = PartitionCollection.BatchBuildPackage(
-							MenuItemStream.BatchBuildPackage(parent), name);
+						PartitionCollection.BatchBuildPackage(MenuItemStream.BatchBuildPackage(parent), name);
 					}
 				}
 			}
 			catch
 			{
-				XmlNode refChild = PartitionCollection.
-					BatchBuildPackage(MenuItemStream.BatchBuildPackage(parent), name);
+				PartitionCollection.BatchBuildPackage(MenuItemStream.BatchBuildPackage(parent), name);
 			}
 		}
 	}

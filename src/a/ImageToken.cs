@@ -92,8 +92,7 @@ namespace a
             // straight back to dx.
             foreach (FunctionToken messageFramework in dx)
             {
-                int num2 = ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(regionComboBox),
-                    messageFramework.filterHeader);
+                ResourceQueue.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(regionComboBox), messageFramework.filterHeader);
             }
 
             if (VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(regionComboBox)) > TemplateStack.BatchBuildPackage(5696))

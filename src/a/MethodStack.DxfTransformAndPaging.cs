@@ -223,7 +223,7 @@ namespace a
             }
             // The save happens only after every loop has finished, so the file on disk gets either
             // all converted coordinates or none of them.
-            var ok = DialogSite.BatchBuildPackage(dxf, xmlFileName, TemplateStack.BatchBuildPackage(19668) != 0);
+            DialogSite.BatchBuildPackage(dxf, xmlFileName, TemplateStack.BatchBuildPackage(19668) != 0);
             return TemplateStack.BatchBuildPackage(19672) != 0;
         }
 

@@ -386,7 +386,7 @@ namespace a
             if (ConnectionFactory.BatchBuildPackage(QueueLayout.BatchBuildPackage(drawing), name) == null)
             {
                 netDxf.Tables.Layer currentLayer = QueueProvider.BatchBuildPackage(name);
-                netDxf.Tables.Layer br = DatabaseContext.BatchBuildPackage(QueueLayout.BatchBuildPackage(drawing), currentLayer);
+                DatabaseContext.BatchBuildPackage(QueueLayout.BatchBuildPackage(drawing), currentLayer);
             }
         }
 
@@ -404,7 +404,7 @@ namespace a
 
 			// Labels from every contour go to this shared layer, whatever layer the contour uses.
 			netDxf.Tables.Layer boundaryLayer = QueueProvider.BatchBuildPackage(ServerFactory.BatchBuildPackage(31117));
-			netDxf.Tables.Layer bi = DatabaseContext.BatchBuildPackage(QueueLayout.BatchBuildPackage(drawing), boundaryLayer);
+			DatabaseContext.BatchBuildPackage(QueueLayout.BatchBuildPackage(drawing), boundaryLayer);
 			foreach (ControlSerializer current in landSort)
 			{
 				netDxf.AciColor layerColor = GroupService.BatchBuildPackage();

@@ -31,9 +31,9 @@ namespace a
                     StubSerializer.BatchBuildPackage(_methodtoken, ServerFactory.BatchBuildPackage(32473));
                     // The two attributes are attached to the new node's attribute collection
                     // before it is added to the document, so it is added complete.
-                    XmlAttribute _template1 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(_template), _stacklayout);
-                    XmlAttribute _template2 = SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(_template), _methodtoken);
-                    XmlNode _template3 = ToolboxLoader.BatchBuildPackage(OptionsLoader.BatchBuildPackage(MethodToken.dataInitialized), _template);
+                    SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(_template), _stacklayout);
+                    SolutionEventArgs.BatchBuildPackage(MenuItemStream.BatchBuildPackage(_template), _methodtoken);
+                    ToolboxLoader.BatchBuildPackage(OptionsLoader.BatchBuildPackage(MethodToken.dataInitialized), _template);
                 }
                 // This value and the next are read back from the node's attributes, whether the
                 // node was found or just created.
@@ -211,13 +211,13 @@ namespace a
         {
             // The current state is saved before DockingPaneSet acts on the form.
             BatchBuildDomain();
-            bool sl = DockingPaneSet.BatchBuildPackage(this);
+            DockingPaneSet.BatchBuildPackage(this);
         }
 
         private void SelectResource(object d, EventArgs g)
         {
             SelectResource();
-            bool sl = DockingPaneSet.BatchBuildPackage(this);
+            DockingPaneSet.BatchBuildPackage(this);
         }
 
         private void BatchBuildPackage(object d, MouseEventArgs g)

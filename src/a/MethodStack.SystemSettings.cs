@@ -407,7 +407,7 @@ namespace a
                         // one element would move it instead of adding a new one.
                         node2 = FunctionEventArgs.BatchBuildPackage(node10);
                         StubSerializer.BatchBuildPackage(node2, QueueEditor.BatchBuildPackage(node));
-                        XmlNode node16 = ToolboxLoader.BatchBuildPackage(node11, node2);
+                        ToolboxLoader.BatchBuildPackage(node11, node2);
                     }
                 }
                 finally
@@ -432,7 +432,7 @@ namespace a
                         node3 = SolutionTable.BatchBuildPackage(enumerator2);
                         node4 = FunctionEventArgs.BatchBuildPackage(node10);
                         StubSerializer.BatchBuildPackage(node4, QueueEditor.BatchBuildPackage(node3));
-                        XmlNode node17 = ToolboxLoader.BatchBuildPackage(node11, node4);
+                        ToolboxLoader.BatchBuildPackage(node11, node4);
                     }
                 }
                 finally
@@ -453,7 +453,7 @@ namespace a
                         node5 = SolutionTable.BatchBuildPackage(enumerator3);
                         node6 = FunctionEventArgs.BatchBuildPackage(node10);
                         StubSerializer.BatchBuildPackage(node6, QueueEditor.BatchBuildPackage(node5));
-                        XmlNode node18 = ToolboxLoader.BatchBuildPackage(node11, node6);
+                        ToolboxLoader.BatchBuildPackage(node11, node6);
                     }
                 }
                 finally

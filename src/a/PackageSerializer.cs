@@ -235,7 +235,6 @@ namespace a
         {
             if (ActionType.BatchBuildPackage(hn) >= a.TemplateStack.BatchBuildPackage(7864))
             {
-                XmlNode zoneNode = PaneAttribute.BatchBuildPackage(filterHeader, ActionType.BatchBuildPackage(hn));
                 NetworkDesigner zone = ConfigDictionary.acz(PaneAttribute.BatchBuildPackage(filterHeader, ActionType.BatchBuildPackage(hn)));
                 if (VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(io)) > zone.dr)
                 {

@@ -81,7 +81,7 @@ namespace a
             XmlNode document = OptionsLoader.BatchBuildPackage(MethodToken.dataInitialized);
             XmlNode root = NetworkEventArgs.BatchBuildPackage(document, ServerFactory.BatchBuildPackage(9605));
             XmlNode entry = AddinInvoker.BatchBuildPackage(RegistrySet.BatchBuildPackage(root), index);
-            XmlNode removed = ResourceCollection.BatchBuildPackage(root, entry);
+            ResourceCollection.BatchBuildPackage(root, entry);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace a
             StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9437)), "");
             StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9382)), ServerFactory.BatchBuildPackage(10906));
             StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(9401)), ServerFactory.BatchBuildPackage(11825));
-            XmlNode appended = ToolboxLoader.BatchBuildPackage(root, entry);
+            ToolboxLoader.BatchBuildPackage(root, entry);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace a
                 XmlNode root = NetworkEventArgs.BatchBuildPackage(document, ServerFactory.BatchBuildPackage(9605));
                 XmlNode template = AddinInvoker.BatchBuildPackage(RegistrySet.BatchBuildPackage(root), TemplateStack.BatchBuildPackage(4136));
                 XmlNode entry = FunctionEventArgs.BatchBuildPackage(template);
-                XmlNode appended = ToolboxLoader.BatchBuildPackage(root, entry);
+                ToolboxLoader.BatchBuildPackage(root, entry);
                 StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(8937)), name);
                 StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(entry, ServerFactory.BatchBuildPackage(72)), text);
                 // When OptionsList rejects a value, the same default string used for new entries

@@ -390,7 +390,7 @@ namespace a
 		    XmlNode currApp = AddinInvoker.BatchBuildPackage(RegistrySet.BatchBuildPackage(appsNode), d); // текущая программа
 		    // The selected entry is removed from the programs node in memory. Nothing here writes
 		    // the configuration back to disk.
-		    XmlNode deleted = ResourceCollection.BatchBuildPackage(appsNode, currApp);
+		    ResourceCollection.BatchBuildPackage(appsNode, currApp);
 		}
 
 		// запись простых значений
@@ -422,7 +422,7 @@ namespace a
 		    StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(newApp, ServerFactory.BatchBuildPackage(11613)), ServerFactory.BatchBuildPackage(11825));
 		    // The copy is added to the programs node only after all its fields are set, so a
 		    // failure midway leaves the configuration without a half-filled entry.
-		    XmlNode saved = ToolboxLoader.BatchBuildPackage(appsNode, newApp);
+		    ToolboxLoader.BatchBuildPackage(appsNode, newApp);
 		}
 
 		#region запись данных о приложении
@@ -467,7 +467,7 @@ namespace a
 		    // The flag is stored in its text form. Readers convert this same child back to a
 		    // boolean.
 		    StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(newApp, ServerFactory.BatchBuildPackage(11613)), BuilderEventArgs.BatchBuildPackage(ref @or));
-		    XmlNode saved = ToolboxLoader.BatchBuildPackage(appsNode, newApp);
+		    ToolboxLoader.BatchBuildPackage(appsNode, newApp);
 		}
 
 		// запись опций
