@@ -335,14 +335,15 @@ namespace Geocalc.Tests
 
         /// <summary>
         /// "Импорт" on the user systems tab (DisposeMethod): the file's points listed by the import
-        /// window (ToolbarToken), the first one chosen and OK; its two values fill the angle boxes.
+        /// window (ToolbarToken), lines of unequal length, the first one chosen and OK; its two
+        /// values fill the angle boxes.
         /// </summary>
         [Fact]
         public void SystemEditorImportFillsTheAngleBoxesFromTheChosenPoint()
         {
             string file = Ui.Temp("import.txt");
             File.WriteAllLines(file, new[] { "", "x", "x", "x", "x", "line_yx:GEOline_interval:",
-                "pt 1: 55.75\t37.62", "pt 2: 55.76\t37.63", "pt 3: 55.77\t37.64", "pt 4: 55.78\t37.65" });
+                "pt 1: 55.75\t37.62", "pt 2: 55.76\t37.63", "pt 3: 55.77\t37.64", "pt 4: 55.785\t37.655" });
             string[] shown = null, names = null;
             Ui.OnSta(() =>
             {
@@ -413,7 +414,8 @@ namespace Geocalc.Tests
         /// The test calculator (PathStack) opened from the zones tab with МСК-50 zone 2 (СК-42,
         /// lon0 38°29', FE 2 250 000, FN -5 712 900.566). cs2cs +ellps=krass +proj=tmerc:
         /// 55°45'N 37°37'E -> X 468276.0857, Y 2195577.5807; X 470000, Y 2196000 ->
-        /// 55.7655289352°N 37.6230520254°E.
+        /// 55.7655289352°N 37.6230520254°E. A zone whose stored datum index is past the list gets
+        /// the datum shown for it; a refused value box leaves both value boxes working.
         /// </summary>
         [Fact]
         public void TestCalculatorConvertsBothWaysInAZoneLikeCs2cs()
@@ -426,7 +428,10 @@ namespace Geocalc.Tests
                 using (var calculator = new PathStack())
                 {
                     editor.regionComboBox.SelectedIndex = editor.regionComboBox.Items.IndexOf("Москва и Московская область");
-                    editor.zoneComboBox.SelectedIndex = editor.zoneComboBox.Items.IndexOf("МСК-50, зона 2");
+                    int zone = editor.zoneComboBox.Items.IndexOf("МСК-50, зона 2");
+                    ((XmlElement)editor.filterHeader[zone]).SetAttribute("DatumIndex", "99");
+                    editor.zoneComboBox.SelectedIndex = zone;
+                    Assert.Equal(editor.zoneEllipsoidComboBox.SelectedIndex.ToString(), editor.filterHeader[zone].Attributes["DatumIndex"].Value);
                     calculator.Owner = editor;       // HideMenuItem: ShowDialog(this)
                     Ui.Call(calculator, "BatchBuildPackage", calculator, EventArgs.Empty); // Load
                     var x = Ui.Get<TextBox>(calculator, "gridXTextBox");
@@ -435,6 +440,14 @@ namespace Geocalc.Tests
                     x.Text = "470000.00";
                     y.Text = "2196000.00";
                     shown = new[] { forwardX, forwardY, Ui.Get<TextBox>(calculator, "latitudeTextBox").Text, Ui.Get<TextBox>(calculator, "longitudeTextBox").Text };
+                    var source = Ui.Get<TextBox>(calculator, "sourceValueTextBox");
+                    var converted = Ui.Get<TextBox>(calculator, "convertedValueTextBox");
+                    source.Text = "x";
+                    source.Text = "5";
+                    Assert.Equal(5, Ui.Num(converted.Text));
+                    converted.Text = "x";
+                    converted.Text = "7";
+                    Assert.Equal(7, Ui.Num(source.Text));
                 }
             });
             Assert.Equal(468276.0857, Ui.Num(shown[0]), 0.006);

@@ -71,6 +71,7 @@ namespace Geocalc.Tests
                 // The user picks СК-42, types a new dX and a note, and presses Save.
                 editor.zl.SelectedIndex = sk42;
                 editor.yy.Text = "24.5";
+                editor.ze.Text = "0.5";
                 editor.zn.Text = "изменено пользователем";
                 typeof(ProjectOptions).GetMethod("OnSaveClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, EventArgs.Empty });
             }
@@ -84,6 +85,7 @@ namespace Geocalc.Tests
             Assert.True(MethodToken.FindAssistant());
             DockingPaneScope datum = ConfigFactory.BatchBuildPackage(sk42);
             Assert.Equal(24.5, datum.dc);
+            Assert.Equal(0.5, datum.syncObjectEnabled);
             Assert.Equal("изменено пользователем", datum.optionsHeader);
             Assert.Equal(-140.844, datum.dd); // untouched fields keep their values
             Assert.Equal(-0.228, datum.captionDisposed);

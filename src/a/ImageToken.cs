@@ -155,14 +155,14 @@ namespace a
                 }
 
                 // dr is used as an item index only when it is below the item count. Otherwise a
-                // fixed item is selected and the custom-apply routine is run.
+                // fixed item is selected and the zone-apply routine stores it for the zone.
                 if (VectorInfo.BatchBuildPackage(MenuItemSerializer.BatchBuildPackage(zoneEllipsoidComboBox)) > networkDesigner.dr)
                     DirectoryDesigner.BatchBuildPackage(zoneEllipsoidComboBox, networkDesigner.dr);
                 else
                 {
                     DirectoryDesigner.BatchBuildPackage(zoneEllipsoidComboBox, TemplateStack.BatchBuildPackage(4296));
 
-                    DisconnectLine((AddinResolver.BatchBuildPackage()), (StubProvider.BatchBuildPackage()));
+                    ToggleAction((AddinResolver.BatchBuildPackage()), (StubProvider.BatchBuildPackage()));
                 }
             }
         }

@@ -122,10 +122,11 @@ namespace a
                 return;
             }
             isUpdating = TemplateStack.BatchBuildPackage(5776) != 0;
-            // Text that fails this check leaves the converted box untouched. The return happens
-            // before the guard is reset.
+            // Text that fails this check leaves the converted box untouched. The guard is reset
+            // before that return too.
             if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(sourceValueTextBox)))
             {
+                isUpdating = TemplateStack.BatchBuildPackage(5780) != 0;
                 return;
             }
             double value = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(sourceValueTextBox));
@@ -144,10 +145,11 @@ namespace a
                 return;
             }
             isUpdating = TemplateStack.BatchBuildPackage(5784) != 0;
-            // The validity test here looks at sourceValueTextBox, not at the box just edited. A
-            // valid source lets any converted text through to the parse below.
-            if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(sourceValueTextBox)))
+            // The validity test looks at the box just edited, so the parse below only sees text
+            // that passed it; on a failure the guard is reset before the return.
+            if (!OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(convertedValueTextBox)))
             {
+                isUpdating = TemplateStack.BatchBuildPackage(5788) != 0;
                 return;
             }
             double value = BitmapAttribute.aff(ProjectStream.BatchBuildPackage(convertedValueTextBox));

@@ -131,8 +131,8 @@ namespace a
                 nv = false;
                 bool afterEmpty = false;
                 int n;
-                // Each record takes five lines, and lines n+1, n+3 and n+4 are read below, so the
-                // data must hold four more lines after each header line.
+                // Each record takes five lines, and line n+1 is read below, so the data must hold
+                // one more line after each header line.
                 for (n = 0; n < nu.Length; n += 5)
                 {
                     string line = nu[n];
@@ -147,7 +147,7 @@ namespace a
                     {
                         string formatName = BatchBuildPackage(line);
                         int space = DatabaseResolver.BatchBuildPackage(nu[n + 1], ' ');
-                        string coords = WindowInvoker.BatchBuildPackage(nu[n + 3], space + 1, PaneEventArgs.BatchBuildPackage(nu[n + 4]) - space - 1);
+                        string coords = WindowInvoker.BatchBuildPackage(nu[n + 1], space + 1, PaneEventArgs.BatchBuildPackage(nu[n + 1]) - space - 1);
                         string[] parts = coords.Split(new char[]{' '}, StringSplitOptions.RemoveEmptyEntries);
                         if (parts.Length == 2 || parts.Length == 3 || parts.Length == 4)
                         {

@@ -491,14 +491,14 @@ namespace a
 		    StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11495)), ProjectStream.BatchBuildPackage(d.za));
 		    StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11510)), ProjectStream.BatchBuildPackage(d.yz));//часть опций пишем по выбору программы
 		    ActivatorQueue tmpOpZ = ViewLayout.BatchBuildPackage(ProjectStream.BatchBuildPackage(d.yw));
-		    // This is the same conditional group as in the full save. Child 9363 always gets the
-		    // default here, regardless of d.
+		    // This is the same conditional group as in the full save. Child 9363, which the dialog
+		    // does not check, gets the default when its text fails the check, as there.
 		    if (tmpOpZ.dw == TemplateStack.BatchBuildPackage(4064))
 		    {
 		        StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11525)), ProjectStream.BatchBuildPackage(d.zd));
 		        StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11544)), ProjectStream.BatchBuildPackage(d.zc));
 		        StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11563)), ProjectStream.BatchBuildPackage(d.zb));
-		        StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(9363)), ServerFactory.BatchBuildPackage(10906));
+		        if (OptionsList.BatchBuildPackage(ProjectStream.BatchBuildPackage(d.ze))) { StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(9363)), ProjectStream.BatchBuildPackage(d.ze)); } else { StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(9363)), ServerFactory.BatchBuildPackage(10906)); }
 		        StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(11582)), ProjectStream.BatchBuildPackage(d.zf));
 		    }
 		    StubSerializer.BatchBuildPackage(GroupInvoker.BatchBuildPackage(currApp, ServerFactory.BatchBuildPackage(9414)), ProjectStream.BatchBuildPackage(d.zn));
